@@ -1,0 +1,139 @@
+// Replacement for uScript's lerper and its two interpolation nodes, written from their callers in src/.
+using UnityEngine;
+
+/// <summary>Runs a 0→1 fraction over time, driven each frame: once, looping or ping-ponging, loopCount times (-1: for ever).</summary>
+public class uScript_Lerper
+{
+    public enum LoopType { Once, Loop, PingPong }
+
+    float m_Time, m_LoopDelay, m_Elapsed;
+    LoopType m_LoopType;
+    bool m_Smooth;
+    int m_LoopCount;
+
+    public bool Running { get; private set; }
+    public bool Finished { get; private set; }
+
+    public void Set(float time, LoopType loopType, float loopDelay, bool smooth, int loopCount)
+    {
+        m_Time = time; m_LoopType = loopType; m_LoopDelay = loopDelay; m_Smooth = smooth; m_LoopCount = loopCount;
+        m_Elapsed = 0f;
+        Finished = false;
+        Running = true;
+    }
+
+    public void Stop() { Running = false; }
+    public void Resume() { if (!Finished) Running = true; }
+
+    /// <summary>Advances by deltaTime and gives the fraction to lerp by.</summary>
+    public float Advance(float deltaTime)
+    {
+        if (Running) m_Elapsed += deltaTime;
+        return Fraction();
+    }
+
+    public float Fraction()
+    {
+        float cycle = m_Time + m_LoopDelay;
+        int loops = m_LoopType == LoopType.Once ? 1 : m_LoopCount;
+        if (m_Time <= 0f || (loops >= 0 && m_Elapsed >= cycle * loops))
+        {
+            Finished = true;
+            Running = false;
+            return m_LoopType == LoopType.PingPong && loops % 2 == 0 ? 0f : 1f;
+        }
+        int lap = (int)(m_Elapsed / cycle);
+        float t = Mathf.Clamp01((m_Elapsed - lap * cycle) / m_Time);
+        if (m_LoopType == LoopType.PingPong && lap % 2 == 1) t = 1f - t;
+        return m_Smooth ? t * t * (3f - 2f * t) : t;
+    }
+}
+
+public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
+{
+    readonly uScript_Lerper m_Lerper = new uScript_Lerper();
+    float m_Start, m_End;
+
+    public bool Started { get; private set; }
+    public bool Stopped { get; private set; }
+    public bool Interpolating { get { return m_Lerper.Running; } }
+    public bool Finished { get; private set; }
+
+    public void Begin(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    {
+        m_Start = startValue; m_End = endValue;
+        m_Lerper.Set(time, loopType, loopDelay, smooth, loopCount);
+        Started = true; Stopped = false;
+        currentValue = Value(m_Lerper.Fraction());
+    }
+
+    public void Stop(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    {
+        m_Lerper.Stop();
+        Started = false; Stopped = true; Finished = false;
+        currentValue = Value(m_Lerper.Fraction());
+    }
+
+    public void Resume(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    {
+        m_Lerper.Resume();
+        Stopped = false;
+        currentValue = Value(m_Lerper.Fraction());
+    }
+
+    /// <summary>False when nothing runs; true each frame it runs, and on the frame it finishes, with Finished.</summary>
+    public bool Driven(out float currentValue)
+    {
+        Started = false; Stopped = false; Finished = false;
+        currentValue = m_Start;
+        if (!m_Lerper.Running) return false;
+        currentValue = Value(m_Lerper.Advance(Time.deltaTime));
+        Finished = m_Lerper.Finished;
+        return true;
+    }
+
+    float Value(float t) { return m_Start + (m_End - m_Start) * t; }
+}
+
+public class uScriptAct_InterpolateColorLinearSmooth : uScriptLogic
+{
+    readonly uScript_Lerper m_Lerper = new uScript_Lerper();
+    Color m_Start, m_End;
+
+    public bool Started { get; private set; }
+    public bool Stopped { get; private set; }
+    public bool Interpolating { get { return m_Lerper.Running; } }
+    public bool Finished { get; private set; }
+
+    public void Begin(Color startValue, Color endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Color currentValue)
+    {
+        m_Start = startValue; m_End = endValue;
+        m_Lerper.Set(time, loopType, loopDelay, smooth, loopCount);
+        Started = true; Stopped = false;
+        currentValue = Color.Lerp(m_Start, m_End, m_Lerper.Fraction());
+    }
+
+    public void Stop(Color startValue, Color endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Color currentValue)
+    {
+        m_Lerper.Stop();
+        Started = false; Stopped = true; Finished = false;
+        currentValue = Color.Lerp(m_Start, m_End, m_Lerper.Fraction());
+    }
+
+    public void Resume(Color startValue, Color endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Color currentValue)
+    {
+        m_Lerper.Resume();
+        Stopped = false;
+        currentValue = Color.Lerp(m_Start, m_End, m_Lerper.Fraction());
+    }
+
+    public bool Driven(out Color currentValue)
+    {
+        Started = false; Stopped = false; Finished = false;
+        currentValue = m_Start;
+        if (!m_Lerper.Running) return false;
+        currentValue = Color.Lerp(m_Start, m_End, m_Lerper.Advance(Time.deltaTime));
+        Finished = m_Lerper.Finished;
+        return true;
+    }
+}
