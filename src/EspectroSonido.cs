@@ -3010,7 +3010,12 @@ public class EspectroSonido : uScriptLogic
       logic_uScriptCon_CompareString_B_154 = local_157_System_String;
       // Owner Nodes
        logic_uScriptCon_CompareString_uScriptCon_CompareString_154.In(logic_uScriptCon_CompareString_A_154, logic_uScriptCon_CompareString_B_154);
+      // Outputs
 
+      if((bool)logic_uScriptCon_CompareString_uScriptCon_CompareString_154.Same == true)
+      {
+         Relay_True_159();
+      }
       }
    void Relay_True_159()
       {
@@ -3151,7 +3156,12 @@ public class EspectroSonido : uScriptLogic
       logic_uScriptCon_CompareString_B_167 = local_168_System_String;
       // Owner Nodes
        logic_uScriptCon_CompareString_uScriptCon_CompareString_167.In(logic_uScriptCon_CompareString_A_167, logic_uScriptCon_CompareString_B_167);
+      // Outputs
 
+      if((bool)logic_uScriptCon_CompareString_uScriptCon_CompareString_167.Same == true)
+      {
+         Relay_False_166();
+      }
       }
    /// <summary>
    /// The event name is copied into a field first, because Relay_In_167 compares the field with

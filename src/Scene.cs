@@ -16,5 +16,19 @@ public static class Scene
             Object.DontDestroyOnLoad(api);
             api.AddComponent<API_Component>();
         }
+
+        // The spectrum: two rows of bars under their parents, a placeholder material and the source
+        // that plays recordings.
+        new GameObject("EcualizadorArriba").transform.position = new Vector3(80, 420, 0);
+        new GameObject("EcualizadorAbajo").transform.position = new Vector3(80, 180, 0);
+        new GameObject("MaterialEspectro", typeof(MeshRenderer)).GetComponent<Renderer>().material = new Material { name = "Blank" };
+        new GameObject("Audio", typeof(AudioSource));
+        var spectrum = new GameObject("EspectroSonido").AddComponent<EspectroSonido_Component>().Graph;
+        spectrum.Samples = 64;
+        spectrum.Espaciado = new Vector3(10, 0, 0);
+        spectrum.PosicionInicialArriba = new Vector3(80, 420, 0);
+        spectrum.PosicionInicialAbajo = new Vector3(80, 180, 0);
+        spectrum.Multiplicador = 100;
+        spectrum.ValorMaximo = 60;
     }
 }

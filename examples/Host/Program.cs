@@ -31,6 +31,9 @@ static class Program
                 case "load":
                     Load(arg);
                     break;
+                case "show":
+                    Show();
+                    break;
                 case "quit":
                     return 0;
                 default:
@@ -39,6 +42,26 @@ static class Program
             }
         }
         return 0;
+    }
+
+    /// <summary>The objects the graphs look up by name, as the scene has them.</summary>
+    static readonly string[] LookedUp =
+    {
+        "EcualizadorArriba", "EcualizadorAbajo", "MaterialEspectro", "Audio",
+    };
+
+    /// <summary>What the screen would show.</summary>
+    static void Show()
+    {
+        Console.WriteLine("active: " + string.Join(", ", Array.FindAll(LookedUp, name => GameObject.Find(name) != null)));
+        foreach (string row in new[] { "EcualizadorArriba", "EcualizadorAbajo" })
+        {
+            GameObject parent = GameObject.Find(row);
+            if (parent == null) continue;
+            var heights = new System.Collections.Generic.List<string>();
+            foreach (Transform bar in parent.transform) heights.Add(bar.localScale.y.ToString("0.##", CultureInfo.InvariantCulture));
+            Console.WriteLine(row + " bars (" + heights.Count + "): " + string.Join(" ", heights));
+        }
     }
 
     /// <summary>A level load, then its first frame, as the engine runs one.</summary>
