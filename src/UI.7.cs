@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.CodeDom;
 using UnityEngine;
-[FriendlyName("Untitled")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class UI : uScriptLogic
 {
     void Relay_Inactive_46()

@@ -547,7 +547,8 @@ public partial class UI : uScriptLogic
 	}
 
 	/// <summary>
-	/// After showing the starting value, this continues into Relay_In_416.
+	/// After showing the starting value, this continues into Relay_In_416, then the language check
+	/// of Relay_In_411.
 	/// </summary>
 	private void Relay_Format_175()
 	{
@@ -557,6 +558,7 @@ public partial class UI : uScriptLogic
         property_text_Detox_ScriptEditor_Parameter_text_182 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_175;
 		property_text_Detox_ScriptEditor_Parameter_text_182_Set_Refresh();
 		Relay_In_416();
+		Relay_In_411();
 	}
 
 	/// <summary>

@@ -341,10 +341,10 @@ public partial class UI : uScriptLogic
     private GameObject logic_uScriptAct_GetGameObjectName_gameObject_116 = null;
     private string logic_uScriptAct_GetGameObjectName_name_116 = default(System.String);
     private string logic_uScriptAct_ReplaceCharacters_Result_119 = default(System.String);
-    private WWWForm logic_rensalioApp_WebAudioClip_Form_121 = null;
-    private AudioClip logic_rensalioApp_WebAudioClip_Result_121 = default;
-    private string logic_rensalioApp_WebAudioClip_Error_121 = default(System.String);
-    private bool logic_rensalioApp_WebAudioClip_Driven_121 = (bool) false;
+    private WWWForm logic_veldaNo_WebAudioClip_Form_121 = null;
+    private AudioClip logic_veldaNo_WebAudioClip_Result_121 = default;
+    private string logic_veldaNo_WebAudioClip_Error_121 = default(System.String);
+    private bool logic_veldaNo_WebAudioClip_Driven_121 = (bool) false;
     private AudioClip logic_uScriptAct_PlayAudioSource_audioClip_122 = default;
     private string logic_uScriptAct_Concatenate_Result_126 = default(System.String);
     private bool logic_uScriptAct_SetBool_Target_129 = (bool) false;

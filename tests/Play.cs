@@ -9,6 +9,7 @@ using Xunit;
 static class Play
 {
     public static readonly List<string> Sent = new List<string>();
+    static readonly Dictionary<string, GameObject> s_Built = new Dictionary<string, GameObject>();
 
     static Play() { uScriptCustomEvent.SentToAll += (name, sender) => Sent.Add(name); }
 
@@ -17,8 +18,29 @@ static class Play
         Engine.Reset();
         Sent.Clear();
         Engine.LevelBuilder = Scene.Build;
-        Load(level);
+        SceneManager.LoadScene(level);
+        s_Built.Clear();
+        foreach (GameObject g in Engine.Objects) s_Built[g.name] = g;
+        Wait(0.1f);
     }
+
+    /// <summary>An object of the scene as built, found even while hidden.</summary>
+    public static GameObject Object(string name) { return s_Built[name]; }
+
+    public static UI App { get { return Get<UI_Component>("UI").Graph; } }
+
+    /// <summary>A finger touch, as the host's tap: began for one frame, then ended.</summary>
+    public static void TapAt(Vector2 point)
+    {
+        foreach (TouchPhase phase in new[] { TouchPhase.Began, TouchPhase.Ended })
+        {
+            Input.SetTouches(new Touch { position = point, phase = phase, tapCount = 1 });
+            Engine.Step(1f / 30f);
+        }
+        Input.SetTouches();
+    }
+
+    public static void Tap(string name) { TapAt(Camera.main.WorldToScreenPoint(GameObject.Find(name).transform.position)); }
 
     public static void Load(string level)
     {

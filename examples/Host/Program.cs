@@ -1,20 +1,34 @@
 // The host: it does the engine's part (loading the scene, stepping frames, feeding input) and no more.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 
 static class Program
 {
     const float FramesPerSecond = 30f;
 
+    /// <summary>The objects the graphs look up by name, as the scene has them.</summary>
+    static readonly string[] LookedUp =
+    {
+        "Main Camera", "Audio", "SonidoClick", "Tiempo", "NombreArchivo", "Luz", "Slider", "Record", "Play", "Stop", "Carpeta",
+        "Quit", "Facebook", "Panel", "PanelCarpeta", "PanelAnalisis", "PanelNo", "PanelSi", "Recording", "Archivos", "ScrollRect",
+        "Psicofonias", "PsicofoniasEN", "EcualizadorArriba", "EcualizadorAbajo", "MaterialEspectro",
+    };
+
     static int Main(string[] args)
     {
+        Application.persistentDataPath = Path.GetFullPath(args.Length > 1 ? args[1] : "data");
         uScriptCustomEvent.SentToAll += (name, sender) => Console.WriteLine("event " + name + " from " + (sender == null ? "outside" : sender.name));
+        Application.urlOpened += url => Console.WriteLine("opened URL " + url);
+        Application.quitting += () => Console.WriteLine("application quit");
         Engine.LevelBuilder = Scene.Build;
         Load(args.Length > 0 ? args[0] : "Menu");
         string line;
-        while ((line = Console.ReadLine()) != null)
+        while (!Application.hasQuit && (line = Console.ReadLine()) != null)
         {
             string[] words = line.Trim().Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0) continue;
@@ -31,6 +45,12 @@ static class Program
                 case "load":
                     Load(arg);
                     break;
+                case "tap":
+                    Tap(arg);
+                    break;
+                case "mic":
+                    Microphone.SetInput(Wav.Decode(arg, File.ReadAllBytes(arg)));
+                    break;
                 case "show":
                     Show();
                     break;
@@ -44,30 +64,51 @@ static class Program
         return 0;
     }
 
-    /// <summary>The objects the graphs look up by name, as the scene has them.</summary>
-    static readonly string[] LookedUp =
-    {
-        "EcualizadorArriba", "EcualizadorAbajo", "MaterialEspectro", "Audio",
-    };
-
-    /// <summary>What the screen would show.</summary>
-    static void Show()
-    {
-        Console.WriteLine("active: " + string.Join(", ", Array.FindAll(LookedUp, name => GameObject.Find(name) != null)));
-        foreach (string row in new[] { "EcualizadorArriba", "EcualizadorAbajo" })
-        {
-            GameObject parent = GameObject.Find(row);
-            if (parent == null) continue;
-            var heights = new System.Collections.Generic.List<string>();
-            foreach (Transform bar in parent.transform) heights.Add(bar.localScale.y.ToString("0.##", CultureInfo.InvariantCulture));
-            Console.WriteLine(row + " bars (" + heights.Count + "): " + string.Join(" ", heights));
-        }
-    }
-
     /// <summary>A level load, then its first frame, as the engine runs one.</summary>
     static void Load(string level)
     {
         SceneManager.LoadScene(level);
         Engine.Step(1f / FramesPerSecond);
+    }
+
+    /// <summary>A finger touch at the named object's screen point: began for one frame, then ended.</summary>
+    static void Tap(string name)
+    {
+        GameObject target = GameObject.Find(name);
+        if (target == null) { Console.WriteLine("nothing active is named " + name); return; }
+        Vector2 point = Camera.main.WorldToScreenPoint(target.transform.position);
+        foreach (TouchPhase phase in new[] { TouchPhase.Began, TouchPhase.Ended })
+        {
+            Input.SetTouches(new Touch { fingerId = 0, position = point, phase = phase, tapCount = 1 });
+            Engine.Step(1f / FramesPerSecond);
+        }
+        Input.SetTouches();
+    }
+
+    /// <summary>What the screen would show.</summary>
+    static void Show()
+    {
+        Console.WriteLine("active: " + string.Join(", ", Array.FindAll(LookedUp, name => GameObject.Find(name) != null)));
+        foreach (GameObject g in Engine.Objects)
+        {
+            if (g.GetComponent<Text>() is Text text && g.transform.parent?.name != "Archivos") Console.WriteLine("text " + g.name + ": " + text.text);
+            if (g.GetComponent<AudioSource>() is AudioSource source && source.isPlaying)
+                Console.WriteLine("playing " + g.name + (source.clip == null ? "" : " (" + source.clip.name + ")") + (source.mute ? ", muted" : ""));
+        }
+        if (GameObject.Find("Luz") is GameObject light) Console.WriteLine("Luz colour: " + light.GetComponent<Image>().color);
+        if (GameObject.Find("Slider") is GameObject slider) Console.WriteLine("Slider value: " + slider.GetComponent<Slider>().value.ToString("0.00", CultureInfo.InvariantCulture));
+        if (GameObject.Find("Archivos") is GameObject list)
+        {
+            Console.WriteLine("file list (height " + list.GetComponent<RectTransform>().sizeDelta.y + "):");
+            foreach (Transform entry in list.transform) Console.WriteLine("  " + entry.name + " | " + entry.GetComponent<Text>().text);
+        }
+        foreach (string row in new[] { "EcualizadorArriba", "EcualizadorAbajo" })
+        {
+            GameObject parent = GameObject.Find(row);
+            if (parent == null) continue;
+            var heights = new List<string>();
+            foreach (Transform bar in parent.transform) heights.Add(bar.localScale.y.ToString("0.##", CultureInfo.InvariantCulture));
+            Console.WriteLine(row + " bars (" + heights.Count + "): " + string.Join(" ", heights));
+        }
     }
 }
