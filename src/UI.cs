@@ -423,10 +423,7 @@ public partial class UI : uScriptLogic
     private string logic_uScriptAct_SetString_Target_221 = "Cargando Audio...";
     private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_232 = uScriptCustomEvent.SendGroup.All;
     private GameObject logic_uScriptAct_SendCustomEvent_EventSender_232 = null;
-    /// <summary>
-    /// Trims from the start of the string only; trailing characters are kept.
-    /// </summary>
-    private uScriptAct_TrimString.TrimType logic_uScriptAct_TrimString_trimType_241 = uScriptAct_TrimString.TrimType.Start;
+    private uScriptAct_TrimString.TrimType logic_uScriptAct_TrimString_trimType_241 = uScriptAct_TrimString.TrimType.End;
     private string logic_uScriptAct_TrimString_Result_241 = default(System.String);
     private float logic_uScriptAct_InterpolateColorLinearSmooth_loopDelay_243 = (float) 0;
     private bool logic_uScriptAct_InterpolateColorLinearSmooth_smooth_243 = (bool) false;
@@ -586,7 +583,7 @@ public partial class UI : uScriptLogic
     private string logic_uScriptAct_Concatenate_Result_432 = "Replicando mensaje 1/";
     private int logic_uScriptAct_AccessListString_Index_439 = System.Convert.ToInt32( "0" );
     private string logic_uScriptAct_AccessListString_Value_439 = default(System.String);
-    private uScriptAct_TrimString.TrimType logic_uScriptAct_TrimString_trimType_442 = uScriptAct_TrimString.TrimType.Start;
+    private uScriptAct_TrimString.TrimType logic_uScriptAct_TrimString_trimType_442 = uScriptAct_TrimString.TrimType.End;
     private string logic_uScriptAct_TrimString_Result_442 = default(System.String);
     private GameObject logic_uScriptAct_SendCustomEvent_EventSender_447 = null;
     private GameObject logic_uScriptAct_SendCustomEvent_EventSender_449 = null;

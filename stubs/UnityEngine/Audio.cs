@@ -127,12 +127,14 @@ namespace UnityEngine
         {
             if (s_Recording == null) return;
             int f = s_Recording.frequency;
-            int upTo = Math.Min(s_Recording.samples, (int)((Time.time - s_RecordStart) * f));
+            int upTo = Math.Min(s_Recording.samples, (int)Math.Round((Time.time - s_RecordStart) * f));
             var block = new float[Math.Max(0, upTo - s_Position)];
-            for (int i = 0; i < block.Length; i++)
+            if (s_Input != null)
             {
-                double heard = s_RecordStart + (double)(s_Position + i) / f - s_InputStart;
-                block[i] = s_Input == null || heard < 0 ? 0f : s_Input.Sample((int)(heard * s_Input.frequency), 0);
+                // The input's sample at the recording's start, then one input sample per recorded one (resampled).
+                long first = (long)Math.Round((s_RecordStart - s_InputStart) * s_Input.frequency);
+                for (int i = 0; i < block.Length; i++)
+                    block[i] = s_Input.Sample((int)(first + (long)(s_Position + i) * s_Input.frequency / f), 0);
             }
             s_Recording.SetData(block, s_Position);
             s_Position += block.Length;
