@@ -502,7 +502,7 @@ public partial class UI : uScriptLogic
     private float logic_uScriptAct_GetPreferenceKeyFloat_Value_345 = (float) 0;
     private uScriptAct_TrimString.TrimType logic_uScriptAct_TrimString_trimType_348 = uScriptAct_TrimString.TrimType.Start;
     private string logic_uScriptAct_TrimString_Result_348 = default(System.String);
-    private uScriptAct_TrimString.TrimType logic_uScriptAct_TrimString_trimType_351 = uScriptAct_TrimString.TrimType.Start;
+    private uScriptAct_TrimString.TrimType logic_uScriptAct_TrimString_trimType_351 = uScriptAct_TrimString.TrimType.End;
     private string logic_uScriptAct_TrimString_Result_351 = default(System.String);
     private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_360 = uScriptCustomEvent.SendGroup.All;
     private GameObject logic_uScriptAct_SendCustomEvent_EventSender_360 = null;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -52,6 +53,16 @@ static class Play
 
     /// <summary>An outside sender, such as the ad SDK, sends to every listener.</summary>
     public static void Send(string eventName) { uScriptCustomEvent.Broadcast(eventName, uScriptCustomEvent.SendGroup.All, null); }
+
+    /// <summary>
+    /// A new data folder whose path holds no digit: the UI trims the folder's characters off the
+    /// front of a file name, so digits there would eat into the date-stamped names.
+    /// </summary>
+    public static string NewDataFolder()
+    {
+        string letters = new string(System.Guid.NewGuid().ToString("N").ToCharArray().Select(c => (char)('g' + c % 16)).ToArray());
+        return System.IO.Path.Combine(System.IO.Path.GetTempPath(), "appdata-" + letters);
+    }
 
     public static T Get<T>(string name) where T : class { return GameObject.Find(name).GetComponent<T>(); }
 }

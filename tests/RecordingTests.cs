@@ -7,7 +7,7 @@ using Xunit;
 
 public class RecordingTests : IDisposable
 {
-    readonly string m_Data = Path.Combine(Path.GetTempPath(), "recording-tests-" + Guid.NewGuid().ToString("N"));
+    readonly string m_Data = Play.NewDataFolder();
 
     public RecordingTests() { Application.persistentDataPath = m_Data; }
     public void Dispose() { if (Directory.Exists(m_Data)) Directory.Delete(m_Data, true); }

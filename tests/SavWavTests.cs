@@ -5,7 +5,7 @@ using Xunit;
 
 public class SavWavTests : IDisposable
 {
-    readonly string m_Data = Path.Combine(Path.GetTempPath(), "savwav-tests-" + Guid.NewGuid().ToString("N"));
+    readonly string m_Data = Play.NewDataFolder();
 
     public SavWavTests() { Application.persistentDataPath = m_Data; }
     public void Dispose() { if (Directory.Exists(m_Data)) Directory.Delete(m_Data, true); }

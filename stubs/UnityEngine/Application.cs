@@ -138,9 +138,10 @@ namespace UnityEngine
             try
             {
                 if (!url.StartsWith("file://")) throw new IOException("only file:// URLs are served");
-                m_Clip = Wav.Decode(Path.GetFileNameWithoutExtension(url), System.IO.File.ReadAllBytes(new Uri(url).LocalPath));
+                string path = Uri.UnescapeDataString(url.Substring("file://".Length));
+                m_Clip = Wav.Decode(Path.GetFileNameWithoutExtension(path), System.IO.File.ReadAllBytes(path));
             }
-            catch (Exception e) when (e is IOException || e is UriFormatException || e is FormatException || e is UnauthorizedAccessException)
+            catch (Exception e) when (e is IOException || e is FormatException || e is UnauthorizedAccessException)
             {
                 error = e.Message;
             }
