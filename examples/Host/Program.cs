@@ -30,6 +30,8 @@ static class Program
         string line;
         while (!Application.hasQuit && (line = Console.ReadLine()) != null)
         {
+            int comment = line.IndexOf('#');
+            if (comment >= 0) line = line.Substring(0, comment);
             string[] words = line.Trim().Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0) continue;
             string arg = words.Length > 1 ? words[1].Trim() : "";
@@ -47,6 +49,9 @@ static class Program
                     break;
                 case "tap":
                     Tap(arg);
+                    break;
+                case "seed":
+                    UnityEngine.Random.InitState(int.Parse(arg, CultureInfo.InvariantCulture));
                     break;
                 case "mic":
                     Microphone.SetInput(Wav.Decode(arg, File.ReadAllBytes(arg)));
@@ -71,14 +76,18 @@ static class Program
         Engine.Step(1f / FramesPerSecond);
     }
 
-    /// <summary>A finger touch at the named object's screen point: began for one frame, then ended.</summary>
-    static void Tap(string name)
+    /// <summary>A finger touch at the named object's screen point, or at "X Y": began for one frame, then ended.</summary>
+    static void Tap(string where)
     {
-        GameObject target = GameObject.Find(name);
-        if (target == null) { Console.WriteLine("nothing active is named " + name); return; }
-        Vector2 point = Camera.main.WorldToScreenPoint(target.transform.position);
+        string[] xy = where.Split(' ');
+        Vector2 point;
+        if (xy.Length == 2 && float.TryParse(xy[0], NumberStyles.Float, CultureInfo.InvariantCulture, out point.x)
+            && float.TryParse(xy[1], NumberStyles.Float, CultureInfo.InvariantCulture, out point.y)) { }
+        else if (GameObject.Find(where) is GameObject target) point = Camera.main.WorldToScreenPoint(target.transform.position);
+        else { Console.WriteLine("nothing active is named " + where); return; }
         foreach (TouchPhase phase in new[] { TouchPhase.Began, TouchPhase.Ended })
         {
+            if (Application.hasQuit) break;
             Input.SetTouches(new Touch { fingerId = 0, position = point, phase = phase, tapCount = 1 });
             Engine.Step(1f / FramesPerSecond);
         }
