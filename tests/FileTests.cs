@@ -5,13 +5,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-public class FileTests : IDisposable
+public class FileTests : DataFolderTest
 {
-    readonly string m_Data = Play.NewDataFolder();
-
-    public FileTests() { Application.persistentDataPath = m_Data; }
-    public void Dispose() { if (Directory.Exists(m_Data)) Directory.Delete(m_Data, true); }
-
     /// <summary>A saved recording of 2 s whose voice is number tipo after delay seconds.</summary>
     string Saved(string name, float level, float delay, int tipo)
     {

@@ -6,6 +6,15 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+/// <summary>A test with its own data folder, set as persistentDataPath and removed afterwards.</summary>
+public abstract class DataFolderTest : System.IDisposable
+{
+    protected readonly string m_Data = Play.NewDataFolder();
+
+    protected DataFolderTest() { Application.persistentDataPath = m_Data; }
+    public void Dispose() { if (System.IO.Directory.Exists(m_Data)) System.IO.Directory.Delete(m_Data, true); }
+}
+
 /// <summary>Runs the scene as the host does: a level load, then frames stepped at 30 a second.</summary>
 static class Play
 {

@@ -5,13 +5,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-public class RecordingTests : IDisposable
+public class RecordingTests : DataFolderTest
 {
-    readonly string m_Data = Play.NewDataFolder();
-
-    public RecordingTests() { Application.persistentDataPath = m_Data; }
-    public void Dispose() { if (Directory.Exists(m_Data)) Directory.Delete(m_Data, true); }
-
     /// <summary>0.2 s of silence, then a second of samples that are never zero, then silence.</summary>
     static AudioClip Voice(out float[] heard)
     {

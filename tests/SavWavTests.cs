@@ -3,13 +3,8 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-public class SavWavTests : IDisposable
+public class SavWavTests : DataFolderTest
 {
-    readonly string m_Data = Play.NewDataFolder();
-
-    public SavWavTests() { Application.persistentDataPath = m_Data; }
-    public void Dispose() { if (Directory.Exists(m_Data)) Directory.Delete(m_Data, true); }
-
     static AudioClip Clip(params float[] data)
     {
         AudioClip clip = AudioClip.Create("clip", data.Length / 2, 2, 22050, false);

@@ -8,29 +8,21 @@ public class uScriptCon_CompareString : uScriptLogic
     public void In(string A, string B) { Same = A == B; }
 }
 
-public class uScriptCon_CompareInt : uScriptLogic
+public abstract class uScriptCon_Compare<T> : uScriptLogic where T : System.IComparable<T>
 {
-    int m_A, m_B;
-    public bool GreaterThan { get { return m_A > m_B; } }
-    public bool GreaterThanOrEqualTo { get { return m_A >= m_B; } }
-    public bool EqualTo { get { return m_A == m_B; } }
-    public bool NotEqualTo { get { return m_A != m_B; } }
-    public bool LessThanOrEqualTo { get { return m_A <= m_B; } }
-    public bool LessThan { get { return m_A < m_B; } }
-    public void In(int A, int B) { m_A = A; m_B = B; }
+    int m_Order;
+    public bool GreaterThan { get { return m_Order > 0; } }
+    public bool GreaterThanOrEqualTo { get { return m_Order >= 0; } }
+    public bool EqualTo { get { return m_Order == 0; } }
+    public bool NotEqualTo { get { return m_Order != 0; } }
+    public bool LessThanOrEqualTo { get { return m_Order <= 0; } }
+    public bool LessThan { get { return m_Order < 0; } }
+    public void In(T A, T B) { m_Order = A.CompareTo(B); }
 }
 
-public class uScriptCon_CompareFloat : uScriptLogic
-{
-    float m_A, m_B;
-    public bool GreaterThan { get { return m_A > m_B; } }
-    public bool GreaterThanOrEqualTo { get { return m_A >= m_B; } }
-    public bool EqualTo { get { return m_A == m_B; } }
-    public bool NotEqualTo { get { return m_A != m_B; } }
-    public bool LessThanOrEqualTo { get { return m_A <= m_B; } }
-    public bool LessThan { get { return m_A < m_B; } }
-    public void In(float A, float B) { m_A = A; m_B = B; }
-}
+public class uScriptCon_CompareInt : uScriptCon_Compare<int> { }
+
+public class uScriptCon_CompareFloat : uScriptCon_Compare<float> { }
 
 public class uScriptCon_CompareBool : uScriptLogic
 {

@@ -49,91 +49,59 @@ public class uScript_Lerper
     }
 }
 
-public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
+/// <summary>Interpolates from startValue to endValue through a lerper driven each frame.</summary>
+public abstract class uScriptAct_InterpolateLinearSmooth<T> : uScriptLogic
 {
     readonly uScript_Lerper m_Lerper = new uScript_Lerper();
-    float m_Start, m_End;
+    T m_Start, m_End;
 
     public bool Started { get; private set; }
     public bool Stopped { get; private set; }
     public bool Interpolating { get { return m_Lerper.Running; } }
     public bool Finished { get; private set; }
 
-    public void Begin(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    protected abstract T Lerp(T from, T to, float t);
+
+    public void Begin(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
     {
         m_Start = startValue; m_End = endValue;
         m_Lerper.Set(time, loopType, loopDelay, smooth, loopCount);
         Started = true; Stopped = false;
-        currentValue = Value(m_Lerper.Fraction());
+        currentValue = Lerp(m_Start, m_End, m_Lerper.Fraction());
     }
 
-    public void Stop(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    public void Stop(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
     {
         m_Lerper.Stop();
         Started = false; Stopped = true; Finished = false;
-        currentValue = Value(m_Lerper.Fraction());
+        currentValue = Lerp(m_Start, m_End, m_Lerper.Fraction());
     }
 
-    public void Resume(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    public void Resume(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
     {
         m_Lerper.Resume();
         Stopped = false;
-        currentValue = Value(m_Lerper.Fraction());
+        currentValue = Lerp(m_Start, m_End, m_Lerper.Fraction());
     }
 
     /// <summary>False when nothing runs; true each frame it runs, and on the frame it finishes, with Finished.</summary>
-    public bool Driven(out float currentValue)
+    public bool Driven(out T currentValue)
     {
         Started = false; Stopped = false; Finished = false;
         currentValue = m_Start;
         if (!m_Lerper.Running) return false;
-        currentValue = Value(m_Lerper.Advance(Time.deltaTime));
+        currentValue = Lerp(m_Start, m_End, m_Lerper.Advance(Time.deltaTime));
         Finished = m_Lerper.Finished;
         return true;
     }
-
-    float Value(float t) { return m_Start + (m_End - m_Start) * t; }
 }
 
-public class uScriptAct_InterpolateColorLinearSmooth : uScriptLogic
+public class uScriptAct_InterpolateFloatLinearSmooth : uScriptAct_InterpolateLinearSmooth<float>
 {
-    readonly uScript_Lerper m_Lerper = new uScript_Lerper();
-    Color m_Start, m_End;
+    protected override float Lerp(float from, float to, float t) { return from + (to - from) * t; }
+}
 
-    public bool Started { get; private set; }
-    public bool Stopped { get; private set; }
-    public bool Interpolating { get { return m_Lerper.Running; } }
-    public bool Finished { get; private set; }
-
-    public void Begin(Color startValue, Color endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Color currentValue)
-    {
-        m_Start = startValue; m_End = endValue;
-        m_Lerper.Set(time, loopType, loopDelay, smooth, loopCount);
-        Started = true; Stopped = false;
-        currentValue = Color.Lerp(m_Start, m_End, m_Lerper.Fraction());
-    }
-
-    public void Stop(Color startValue, Color endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Color currentValue)
-    {
-        m_Lerper.Stop();
-        Started = false; Stopped = true; Finished = false;
-        currentValue = Color.Lerp(m_Start, m_End, m_Lerper.Fraction());
-    }
-
-    public void Resume(Color startValue, Color endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Color currentValue)
-    {
-        m_Lerper.Resume();
-        Stopped = false;
-        currentValue = Color.Lerp(m_Start, m_End, m_Lerper.Fraction());
-    }
-
-    public bool Driven(out Color currentValue)
-    {
-        Started = false; Stopped = false; Finished = false;
-        currentValue = m_Start;
-        if (!m_Lerper.Running) return false;
-        currentValue = Color.Lerp(m_Start, m_End, m_Lerper.Advance(Time.deltaTime));
-        Finished = m_Lerper.Finished;
-        return true;
-    }
+public class uScriptAct_InterpolateColorLinearSmooth : uScriptAct_InterpolateLinearSmooth<Color>
+{
+    protected override Color Lerp(Color from, Color to, float t) { return Color.Lerp(from, to, t); }
 }
