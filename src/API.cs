@@ -48,7 +48,7 @@ public class API : uScriptLogic
         /// default 2, successive starts move CurrentLevelLoad 0→1, 1→2 (fires "API"), 2→0 (fires
         /// "API"), and so on.
         /// </summary>
-        public int LevelLoadsToShowAd= (int)2;
+        public int LevelLoadsToShowAd= 2;
 
 
 
@@ -73,7 +73,7 @@ public class API : uScriptLogic
             /// LevelLoadsToShowAd check. A count of exactly 1 increments and fires "API". A count
             /// below 1 only increments.
             /// </summary>
-            int logic_uScriptCon_CompareInt_B_5 = (int)1;
+            int logic_uScriptCon_CompareInt_B_5 = 1;
             bool logic_uScriptCon_CompareInt_GreaterThan_5 = true;
             bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_5 = true;
             bool logic_uScriptCon_CompareInt_EqualTo_5 = true;
@@ -82,7 +82,7 @@ public class API : uScriptLogic
             bool logic_uScriptCon_CompareInt_LessThan_5 = true;
         private uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_6 = new uScriptAct_AddInt( );
             //in-line variables
-            int[] logic_uScriptAct_AddInt_A_6 = new int[]{(int)1};
+            int[] logic_uScriptAct_AddInt_A_6 = new int[]{1};
             int[] logic_uScriptAct_AddInt_B_6 = new int[]{};
             //pass through variables
             //out variables
@@ -116,7 +116,7 @@ public class API : uScriptLogic
             bool logic_uScriptCon_CompareInt_LessThan_14 = true;
         private uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_16 = new uScriptAct_AddInt( );
             //in-line variables
-            int[] logic_uScriptAct_AddInt_A_16 = new int[]{(int)1};
+            int[] logic_uScriptAct_AddInt_A_16 = new int[]{1};
             int[] logic_uScriptAct_AddInt_B_16 = new int[]{};
             //pass through variables
             //out variables
@@ -125,7 +125,7 @@ public class API : uScriptLogic
             bool logic_uScriptAct_AddInt_Out_16 = true;
         private uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_18 = new uScriptAct_AddInt( );
             //in-line variables
-            int[] logic_uScriptAct_AddInt_A_18 = new int[]{(int)1};
+            int[] logic_uScriptAct_AddInt_A_18 = new int[]{1};
             int[] logic_uScriptAct_AddInt_B_18 = new int[]{};
             //pass through variables
             //out variables
@@ -181,7 +181,7 @@ public class API : uScriptLogic
             /// Seconds that must accumulate in local_TiempoActual_System_Single before an "Anuncio"
             /// event is allowed to fire "API".
             /// </summary>
-            float logic_uScriptCon_CompareFloat_B_34 = (float)50;
+            float logic_uScriptCon_CompareFloat_B_34 = 50;
             bool logic_uScriptCon_CompareFloat_GreaterThan_34 = true;
             bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_34 = true;
             bool logic_uScriptCon_CompareFloat_EqualTo_34 = true;
@@ -199,12 +199,12 @@ public class API : uScriptLogic
         /// <summary>
         /// Holds this frame's deltaTime between the GetDeltaTime and AddFloat nodes.
         /// </summary>
-        private float local_38_System_Single = (float)0;
+        private float local_38_System_Single = 0;
         /// <summary>
         /// Running seconds since the last reset. It grows every Update and returns to 0 only
         /// through Relay_In_41.
         /// </summary>
-        private float local_TiempoActual_System_Single = (float)0;
+        private float local_TiempoActual_System_Single = 0;
         private uScriptAct_AddFloat logic_uScriptAct_AddFloat_uScriptAct_AddFloat_37 = new uScriptAct_AddFloat( );
             //in-line variables
             float[] logic_uScriptAct_AddFloat_A_37 = new float[]{};
@@ -291,7 +291,7 @@ public class API : uScriptLogic
         /// Starts false, so the first "API" before any "InterstitialReady" event only requests an
         /// ad and never shows one.
         /// </summary>
-        private bool local_InterstitialReady_System_Boolean = (bool)false;
+        private bool local_InterstitialReady_System_Boolean = false;
         private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_62 = new uScriptAct_SetBool( );
             //pass through variables
             //out variables
@@ -312,12 +312,12 @@ public class API : uScriptLogic
         /// <summary>
         /// Public, so a value set in the inspector changes where the load cycle starts.
         /// </summary>
-        public int CurrentLevelLoad= (int)0;
+        public int CurrentLevelLoad= 0;
         /// <summary>
         /// Once true, the start-up request in Relay_In_25 is skipped for the rest of this
         /// instance's life. "API" events are ignored while it is false.
         /// </summary>
-        public bool InitAds= (bool)false;
+        public bool InitAds= false;
         private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_137 = new uScriptCon_CompareString();
             //pass through variables
             string logic_uScriptCon_CompareString_A_137;

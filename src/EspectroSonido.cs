@@ -32,13 +32,13 @@ public class EspectroSonido : uScriptLogic
    /// Offset of the next upper bar: Espaciado times the number of upper bars already made.
    /// Relay_In_10 adds it to PosicionInicialArriba.
    /// </summary>
-   private Vector3 local_8_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+   private Vector3 local_8_UnityEngine_Vector3 = new Vector3( 0, 0, 0 );
    /// <summary>
    /// Step between neighbouring bars, shared by both rows. Bar n of a row sits at its row's start
    /// position plus Espaciado × n, counting from 0. For example, Espaciado (0.5,0,0) puts four bars
    /// at x = 0, 0.5, 1.0 and 1.5 from the start.
    /// </summary>
-   public Vector3 Espaciado = new Vector3( (float)0, (float)0, (float)0 );
+   public Vector3 Espaciado = new Vector3( 0, 0, 0 );
    /// <summary>
    /// Name given to every bar created in the upper row.
    /// </summary>
@@ -54,17 +54,17 @@ public class EspectroSonido : uScriptLogic
    /// <summary>
    /// Position of the first upper bar. PosicionArriba is reset to this before the row is built.
    /// </summary>
-   public Vector3 PosicionInicialArriba = new Vector3( (float)0, (float)0, (float)0 );
+   public Vector3 PosicionInicialArriba = new Vector3( 0, 0, 0 );
    /// <summary>
    /// Running position where the next upper bar is created. It is overwritten during the build, so
    /// a value set in the inspector does not survive Start.
    /// </summary>
-   public Vector3 PosicionArriba = new Vector3( (float)0, (float)0, (float)0 );
+   public Vector3 PosicionArriba = new Vector3( 0, 0, 0 );
    /// <summary>
    /// Number of upper bars created so far. It is a float because it is compared with the float
    /// Samples, and it is never reset, so the row is built only once per instance.
    /// </summary>
-   private float local_ArribaIndex_System_Single = (float)0;
+   private float local_ArribaIndex_System_Single = 0;
    /// <summary>
    /// Name given to every bar created in the lower row.
    /// </summary>
@@ -77,28 +77,28 @@ public class EspectroSonido : uScriptLogic
    /// <summary>
    /// Offset of the next lower bar: Espaciado times the number of lower bars already made.
    /// </summary>
-   private Vector3 local_34_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+   private Vector3 local_34_UnityEngine_Vector3 = new Vector3( 0, 0, 0 );
    /// <summary>
    /// Position of the first lower bar. PosicionAbajo is reset to this once the upper row is
    /// finished.
    /// </summary>
-   public Vector3 PosicionInicialAbajo = new Vector3( (float)0, (float)0, (float)0 );
+   public Vector3 PosicionInicialAbajo = new Vector3( 0, 0, 0 );
    /// <summary>
    /// Running position where the next lower bar is created, overwritten during the build.
    /// </summary>
-   public Vector3 PosicionAbajo = new Vector3( (float)0, (float)0, (float)0 );
+   public Vector3 PosicionAbajo = new Vector3( 0, 0, 0 );
    /// <summary>
    /// Number of lower bars created so far. Like the upper index, it is compared with Samples as a
    /// float.
    /// </summary>
-   private float local_AbajoIndex_System_Single = (float)0;
+   private float local_AbajoIndex_System_Single = 0;
    private GameObject local_42_UnityEngine_GameObject = default(GameObject);
    private GameObject local_42_UnityEngine_GameObject_previous = null;
    /// <summary>
    /// Samples converted to an int by Relay_In_45. It is the sample count requested from every
    /// GetOutputData call, so each row gets this many values per frame.
    /// </summary>
-   private int local_SamplesInt_System_Int32 = (int)0;
+   private int local_SamplesInt_System_Int32 = 0;
    private GameObject local_82_UnityEngine_GameObject = default(GameObject);
    private GameObject local_82_UnityEngine_GameObject_previous = null;
    /// <summary>
@@ -116,12 +116,12 @@ public class EspectroSonido : uScriptLogic
    /// Gate for the per-frame work. It becomes true only after both rows are built and both parents
    /// report children, so Update never indexes empty bar arrays during or before the build.
    /// </summary>
-   private bool local_Init_System_Boolean = (bool)false;
+   private bool local_Init_System_Boolean = false;
    /// <summary>
    /// Selects the sample source each frame. True reads the AudioSource on the "Audio" object; false
    /// reads the global AudioListener output.
    /// </summary>
-   public bool Grabando = (bool)false;
+   public bool Grabando = false;
    private GameObject local_106_UnityEngine_GameObject = default(GameObject);
    private GameObject local_106_UnityEngine_GameObject_previous = null;
    /// <summary>
@@ -137,11 +137,11 @@ public class EspectroSonido : uScriptLogic
    /// <summary>
    /// Current lower sample in the AudioListener path, before scaling.
    /// </summary>
-   private float local_92_System_Single = (float)0;
+   private float local_92_System_Single = 0;
    /// <summary>
    /// Position of the current lower sample. It is used as the index of the lower bar to resize.
    /// </summary>
-   private int local_93_System_Int32 = (int)0;
+   private int local_93_System_Int32 = 0;
    /// <summary>
    /// Lower bar being resized right now. The localScale setters read this field, so it must be
    /// assigned before they run.
@@ -151,11 +151,11 @@ public class EspectroSonido : uScriptLogic
    /// <summary>
    /// Current upper sample in the AudioListener path, before scaling.
    /// </summary>
-   private float local_98_System_Single = (float)0;
+   private float local_98_System_Single = 0;
    /// <summary>
    /// Position of the current upper sample. It is used as the index of the upper bar to resize.
    /// </summary>
-   private int local_100_System_Int32 = (int)0;
+   private int local_100_System_Int32 = 0;
    /// <summary>
    /// Upper bar being resized right now. The localScale setters read this field.
    /// </summary>
@@ -165,46 +165,46 @@ public class EspectroSonido : uScriptLogic
    /// Gain applied to every raw sample before the cap. For example, a sample of 0.02 × 100 gives a
    /// bar height of 2.
    /// </summary>
-   public float Multiplicador = (float)0;
+   public float Multiplicador = 0;
    /// <summary>
    /// Scaled height of the current upper bar before the cap is applied.
    /// </summary>
-   private float local_ValorArriba_System_Single = (float)0;
+   private float local_ValorArriba_System_Single = 0;
    /// <summary>
    /// Number of bars per row, and the number of samples read per row each frame. With 0 no bars are
    /// made, and if the parents have no children the per-frame work stays off. A positive fractional
    /// value still creates a bar for every whole index below it; for example, 3.5 creates bars for
    /// indices 0, 1, 2 and 3.
    /// </summary>
-   public float Samples = (float)0;
+   public float Samples = 0;
    /// <summary>
    /// Scaled height of the current lower bar before the cap is applied.
    /// </summary>
-   private float local_ValorAbajo_System_Single = (float)0;
+   private float local_ValorAbajo_System_Single = 0;
    /// <summary>
    /// Upper limit on bar height. A scaled value equal to or above it is replaced by it. Only the
    /// upper side is limited, so a negative sample times a positive Multiplicador passes through as
    /// a negative Y scale.
    /// </summary>
-   public float ValorMaximo = (float)0;
+   public float ValorMaximo = 0;
    /// <summary>
    /// Upper sample index in the AudioSource path.
    /// </summary>
-   private int local_123_System_Int32 = (int)0;
+   private int local_123_System_Int32 = 0;
    /// <summary>
    /// Lower sample value in the AudioSource path.
    /// </summary>
-   private float local_129_System_Single = (float)0;
+   private float local_129_System_Single = 0;
    /// <summary>
    /// Upper sample value in the AudioSource path.
    /// </summary>
-   private float local_136_System_Single = (float)0;
+   private float local_136_System_Single = 0;
    /// <summary>
    /// Lower sample index in the AudioSource path.
    /// </summary>
-   private int local_152_System_Int32 = (int)0;
-   private string local_156_System_String = (string)"";
-   private string local_157_System_String = (string)"Grabando";
+   private int local_152_System_Int32 = 0;
+   private string local_156_System_String = "";
+   private string local_157_System_String = "Grabando";
    private GameObject local_162_UnityEngine_GameObject = default(GameObject);
    private GameObject local_162_UnityEngine_GameObject_previous = null;
    private GameObject owner_Connection_155 = null;
@@ -215,8 +215,8 @@ public class EspectroSonido : uScriptLogic
    private GameObject owner_Connection_172 = null;
    private GameObject event_UnityEngine_GameObject_Sender_169 = default(GameObject);
    private string event_UnityEngine_GameObject_EventName_169 = "";
-   private string local_168_System_String = (string)"Stop";
-   private string local_171_System_String = (string)"";
+   private string local_168_System_String = "Stop";
+   private string local_171_System_String = "";
    private GameObject local_179_UnityEngine_GameObject = default(GameObject);
    private GameObject local_179_UnityEngine_GameObject_previous = null;
    /// <summary>
@@ -888,8 +888,8 @@ public class EspectroSonido : uScriptLogic
     // Node : Compare Float
     // Inputs
     uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_4 = new uScriptCon_CompareFloat( );
-    float logic_uScriptCon_CompareFloat_A_4 = (float)0;
-    float logic_uScriptCon_CompareFloat_B_4 = (float)0;
+    float logic_uScriptCon_CompareFloat_A_4 = 0;
+    float logic_uScriptCon_CompareFloat_B_4 = 0;
     bool logic_uScriptCon_CompareFloat_GreaterThan_4 = true;
     bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_4 = true;
     bool logic_uScriptCon_CompareFloat_EqualTo_4 = true;
@@ -905,12 +905,12 @@ public class EspectroSonido : uScriptLogic
     /// Constant 1 added to the upper index. Each bar raises the index by one before its position is
     /// worked out.
     /// </summary>
-    float[] logic_uScriptAct_AddFloat_A_6 = new float[] { (float)1 };
+    float[] logic_uScriptAct_AddFloat_A_6 = new float[] { 1 };
     float[] logic_uScriptAct_AddFloat_B_6 = new float[] { };
     bool logic_uScriptAct_AddFloat_Out_6 = true;
     // Outputs
-    float logic_uScriptAct_AddFloat_FloatResult_6 = (float)0;
-    int logic_uScriptAct_AddFloat_IntResult_6 = (int)0;
+    float logic_uScriptAct_AddFloat_FloatResult_6 = 0;
+    int logic_uScriptAct_AddFloat_IntResult_6 = 0;
     
     
     // Node : Add Vector3
@@ -936,7 +936,7 @@ public class EspectroSonido : uScriptLogic
     // Inputs
     uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_18 = new uScriptAct_MultiplyVector3WithFloat( );
     UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_18 = new Vector3( );
-    float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_18 = (float)0;
+    float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_18 = 0;
     bool logic_uScriptAct_MultiplyVector3WithFloat_Out_18 = true;
     // Outputs
     UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_18 = new Vector3( );
@@ -972,8 +972,8 @@ public class EspectroSonido : uScriptLogic
     // Node : Compare Float
     // Inputs
     uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_30 = new uScriptCon_CompareFloat( );
-    float logic_uScriptCon_CompareFloat_A_30 = (float)0;
-    float logic_uScriptCon_CompareFloat_B_30 = (float)0;
+    float logic_uScriptCon_CompareFloat_A_30 = 0;
+    float logic_uScriptCon_CompareFloat_B_30 = 0;
     bool logic_uScriptCon_CompareFloat_GreaterThan_30 = true;
     bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_30 = true;
     bool logic_uScriptCon_CompareFloat_EqualTo_30 = true;
@@ -986,7 +986,7 @@ public class EspectroSonido : uScriptLogic
     // Inputs
     uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_31 = new uScriptAct_MultiplyVector3WithFloat( );
     UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_31 = new Vector3( );
-    float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_31 = (float)0;
+    float logic_uScriptAct_MultiplyVector3WithFloat_targetFloat_31 = 0;
     bool logic_uScriptAct_MultiplyVector3WithFloat_Out_31 = true;
     // Outputs
     UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_Result_31 = new Vector3( );
@@ -1017,12 +1017,12 @@ public class EspectroSonido : uScriptLogic
     /// <summary>
     /// Constant 1 added to the lower index, for the same reason as the upper row.
     /// </summary>
-    float[] logic_uScriptAct_AddFloat_A_41 = new float[] { (float)1 };
+    float[] logic_uScriptAct_AddFloat_A_41 = new float[] { 1 };
     float[] logic_uScriptAct_AddFloat_B_41 = new float[] { };
     bool logic_uScriptAct_AddFloat_Out_41 = true;
     // Outputs
-    float logic_uScriptAct_AddFloat_FloatResult_41 = (float)0;
-    int logic_uScriptAct_AddFloat_IntResult_41 = (int)0;
+    float logic_uScriptAct_AddFloat_FloatResult_41 = 0;
+    int logic_uScriptAct_AddFloat_IntResult_41 = 0;
     
     
     // Node : Convert Variable
@@ -1035,9 +1035,9 @@ public class EspectroSonido : uScriptLogic
     String logic_uScriptAct_ConvertVariable_FloatGroupSeparator_45 = (System.String)",";
     bool logic_uScriptAct_ConvertVariable_Out_45 = true;
     // Outputs
-    int logic_uScriptAct_ConvertVariable_IntValue_45 = (int)0;
+    int logic_uScriptAct_ConvertVariable_IntValue_45 = 0;
     System.Int64 logic_uScriptAct_ConvertVariable_Int64Value_45 = (System.Int64)0;
-    float logic_uScriptAct_ConvertVariable_FloatValue_45 = (float)0;
+    float logic_uScriptAct_ConvertVariable_FloatValue_45 = 0;
     String logic_uScriptAct_ConvertVariable_StringValue_45 = (System.String)"";
     bool logic_uScriptAct_ConvertVariable_BooleanValue_45 = (System.Boolean)false;
     Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_45 = new Vector3( );
@@ -1067,9 +1067,9 @@ public class EspectroSonido : uScriptLogic
     /// <summary>
     /// X and Z stay 1, so a bar only changes height. Only Y is assigned before each call.
     /// </summary>
-    float logic_uScriptAct_SetComponentsVector3_X_54 = (float)1;
-    float logic_uScriptAct_SetComponentsVector3_Y_54 = (float)0;
-    float logic_uScriptAct_SetComponentsVector3_Z_54 = (float)1;
+    float logic_uScriptAct_SetComponentsVector3_X_54 = 1;
+    float logic_uScriptAct_SetComponentsVector3_Y_54 = 0;
+    float logic_uScriptAct_SetComponentsVector3_Z_54 = 1;
     bool logic_uScriptAct_SetComponentsVector3_Out_54 = true;
     // Outputs
     UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_54 = new Vector3( );
@@ -1078,8 +1078,8 @@ public class EspectroSonido : uScriptLogic
     // Node : Compare Float
     // Inputs
     uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_55 = new uScriptCon_CompareFloat( );
-    float logic_uScriptCon_CompareFloat_A_55 = (float)0;
-    float logic_uScriptCon_CompareFloat_B_55 = (float)0;
+    float logic_uScriptCon_CompareFloat_A_55 = 0;
+    float logic_uScriptCon_CompareFloat_B_55 = 0;
     bool logic_uScriptCon_CompareFloat_GreaterThan_55 = true;
     bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_55 = true;
     bool logic_uScriptCon_CompareFloat_EqualTo_55 = true;
@@ -1095,8 +1095,8 @@ public class EspectroSonido : uScriptLogic
     float[] logic_uScriptAct_MultiplyFloat_B_56 = new float[] { };
     bool logic_uScriptAct_MultiplyFloat_Out_56 = true;
     // Outputs
-    float logic_uScriptAct_MultiplyFloat_FloatResult_56 = (float)0;
-    int logic_uScriptAct_MultiplyFloat_IntResult_56 = (int)0;
+    float logic_uScriptAct_MultiplyFloat_FloatResult_56 = 0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_56 = 0;
       
       
     bool property_localScale_Detox_ScriptEditor_Parameter_localScale_63_SetCheck = false;
@@ -1105,9 +1105,9 @@ public class EspectroSonido : uScriptLogic
     // Node : Set Component Vector3's
     // Inputs
     uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_64 = new uScriptAct_SetComponentsVector3( );
-    float logic_uScriptAct_SetComponentsVector3_X_64 = (float)1;
-    float logic_uScriptAct_SetComponentsVector3_Y_64 = (float)0;
-    float logic_uScriptAct_SetComponentsVector3_Z_64 = (float)1;
+    float logic_uScriptAct_SetComponentsVector3_X_64 = 1;
+    float logic_uScriptAct_SetComponentsVector3_Y_64 = 0;
+    float logic_uScriptAct_SetComponentsVector3_Z_64 = 1;
     bool logic_uScriptAct_SetComponentsVector3_Out_64 = true;
     // Outputs
     UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_64 = new Vector3( );
@@ -1116,8 +1116,8 @@ public class EspectroSonido : uScriptLogic
     // Node : Compare Float
     // Inputs
     uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_67 = new uScriptCon_CompareFloat( );
-    float logic_uScriptCon_CompareFloat_A_67 = (float)0;
-    float logic_uScriptCon_CompareFloat_B_67 = (float)0;
+    float logic_uScriptCon_CompareFloat_A_67 = 0;
+    float logic_uScriptCon_CompareFloat_B_67 = 0;
     bool logic_uScriptCon_CompareFloat_GreaterThan_67 = true;
     bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_67 = true;
     bool logic_uScriptCon_CompareFloat_EqualTo_67 = true;
@@ -1132,11 +1132,11 @@ public class EspectroSonido : uScriptLogic
     // Node : Set Component Vector3's
     // Inputs
     uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_68 = new uScriptAct_SetComponentsVector3( );
-    float logic_uScriptAct_SetComponentsVector3_X_68 = (float)1;
-    float logic_uScriptAct_SetComponentsVector3_Z_68 = (float)1;
+    float logic_uScriptAct_SetComponentsVector3_X_68 = 1;
+    float logic_uScriptAct_SetComponentsVector3_Z_68 = 1;
     bool logic_uScriptAct_SetComponentsVector3_Out_68 = true;
     // Outputs
-    float logic_uScriptAct_SetComponentsVector3_Y_68 = (float)0;
+    float logic_uScriptAct_SetComponentsVector3_Y_68 = 0;
     UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_68 = new Vector3( );
       
       
@@ -1146,11 +1146,11 @@ public class EspectroSonido : uScriptLogic
     // Node : Set Component Vector3's
     // Inputs
     uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_69 = new uScriptAct_SetComponentsVector3( );
-    float logic_uScriptAct_SetComponentsVector3_X_69 = (float)1;
-    float logic_uScriptAct_SetComponentsVector3_Z_69 = (float)1;
+    float logic_uScriptAct_SetComponentsVector3_X_69 = 1;
+    float logic_uScriptAct_SetComponentsVector3_Z_69 = 1;
     bool logic_uScriptAct_SetComponentsVector3_Out_69 = true;
     // Outputs
-    float logic_uScriptAct_SetComponentsVector3_Y_69 = (float)0;
+    float logic_uScriptAct_SetComponentsVector3_Y_69 = 0;
     UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_69 = new Vector3( );
       
       
@@ -1161,20 +1161,20 @@ public class EspectroSonido : uScriptLogic
     float[] logic_uScriptAct_MultiplyFloat_B_74 = new float[] { };
     bool logic_uScriptAct_MultiplyFloat_Out_74 = true;
     // Outputs
-    float logic_uScriptAct_MultiplyFloat_FloatResult_74 = (float)0;
-    int logic_uScriptAct_MultiplyFloat_IntResult_74 = (int)0;
+    float logic_uScriptAct_MultiplyFloat_FloatResult_74 = 0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_74 = 0;
       
       
     // Node : Get All Children
     // Inputs
     uScriptAct_GetAllChildren logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_81 = new uScriptAct_GetAllChildren( );
     UnityEngine.GameObject logic_uScriptAct_GetAllChildren_Target_81 = default(UnityEngine.GameObject);
-    bool logic_uScriptAct_GetAllChildren_recursive_81 = (bool)false;
+    bool logic_uScriptAct_GetAllChildren_recursive_81 = false;
     bool logic_uScriptAct_GetAllChildren_Out_81 = true;
     // Outputs
     UnityEngine.GameObject logic_uScriptAct_GetAllChildren_FirstChild_81 = default(UnityEngine.GameObject);
     UnityEngine.GameObject[] logic_uScriptAct_GetAllChildren_Children_81 = default(UnityEngine.GameObject[]);
-    int logic_uScriptAct_GetAllChildren_ChildrenCount_81 = (int)0;
+    int logic_uScriptAct_GetAllChildren_ChildrenCount_81 = 0;
     bool logic_uScriptAct_GetAllChildren_ChildrenFound_81 = true;
     bool logic_uScriptAct_GetAllChildren_ChildrenNotFound_81 = true;
       
@@ -1183,12 +1183,12 @@ public class EspectroSonido : uScriptLogic
     // Inputs
     uScriptAct_GetAllChildren logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_83 = new uScriptAct_GetAllChildren( );
     UnityEngine.GameObject logic_uScriptAct_GetAllChildren_Target_83 = default(UnityEngine.GameObject);
-    bool logic_uScriptAct_GetAllChildren_recursive_83 = (bool)false;
+    bool logic_uScriptAct_GetAllChildren_recursive_83 = false;
     bool logic_uScriptAct_GetAllChildren_Out_83 = true;
     // Outputs
     UnityEngine.GameObject logic_uScriptAct_GetAllChildren_FirstChild_83 = default(UnityEngine.GameObject);
     UnityEngine.GameObject[] logic_uScriptAct_GetAllChildren_Children_83 = default(UnityEngine.GameObject[]);
-    int logic_uScriptAct_GetAllChildren_ChildrenCount_83 = (int)0;
+    int logic_uScriptAct_GetAllChildren_ChildrenCount_83 = 0;
     bool logic_uScriptAct_GetAllChildren_ChildrenFound_83 = true;
     bool logic_uScriptAct_GetAllChildren_ChildrenNotFound_83 = true;
       
@@ -1200,13 +1200,13 @@ public class EspectroSonido : uScriptLogic
     bool logic_uScriptAct_SetBool_SetTrue_85 = true;
     bool logic_uScriptAct_SetBool_SetFalse_85 = true;
     // Outputs
-    bool logic_uScriptAct_SetBool_Target_85 = (bool)false;
+    bool logic_uScriptAct_SetBool_Target_85 = false;
       
       
     // Node : Compare Bool
     // Inputs
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_88 = new uScriptCon_CompareBool( );
-    bool logic_uScriptCon_CompareBool_Bool_88 = (bool)false;
+    bool logic_uScriptCon_CompareBool_Bool_88 = false;
     bool logic_uScriptCon_CompareBool_True_88 = true;
     bool logic_uScriptCon_CompareBool_False_88 = true;
       
@@ -1219,8 +1219,8 @@ public class EspectroSonido : uScriptLogic
     bool logic_uScriptAct_ForEachListFloat_Done_89 = true;
     bool logic_uScriptAct_ForEachListFloat_Iteration_89 = true;
     // Outputs
-    float logic_uScriptAct_ForEachListFloat_Value_89 = (float)0;
-    int logic_uScriptAct_ForEachListFloat_currentIndex_89 = (int)0;
+    float logic_uScriptAct_ForEachListFloat_Value_89 = 0;
+    int logic_uScriptAct_ForEachListFloat_currentIndex_89 = 0;
       
 
     bool property_mute_Detox_ScriptEditor_Parameter_mute_158_SetCheck = false;
@@ -1231,7 +1231,7 @@ public class EspectroSonido : uScriptLogic
     // Inputs
     uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_90 = new uScriptAct_AccessListGameObject( );
     UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_90 = new UnityEngine.GameObject[] { };
-    Int32 logic_uScriptAct_AccessListGameObject_Index_90 = (int)0;
+    Int32 logic_uScriptAct_AccessListGameObject_Index_90 = 0;
     bool logic_uScriptAct_AccessListGameObject_Out_90 = true;
     // Outputs
     UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_90 = default(UnityEngine.GameObject);
@@ -1245,15 +1245,15 @@ public class EspectroSonido : uScriptLogic
     bool logic_uScriptAct_ForEachListFloat_Done_101 = true;
     bool logic_uScriptAct_ForEachListFloat_Iteration_101 = true;
     // Outputs
-    float logic_uScriptAct_ForEachListFloat_Value_101 = (float)0;
-    int logic_uScriptAct_ForEachListFloat_currentIndex_101 = (int)0;
+    float logic_uScriptAct_ForEachListFloat_Value_101 = 0;
+    int logic_uScriptAct_ForEachListFloat_currentIndex_101 = 0;
       
       
     // Node : Access List (GameObject)
     // Inputs
     uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_102 = new uScriptAct_AccessListGameObject( );
     UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_102 = new UnityEngine.GameObject[] { };
-    Int32 logic_uScriptAct_AccessListGameObject_Index_102 = (int)0;
+    Int32 logic_uScriptAct_AccessListGameObject_Index_102 = 0;
     bool logic_uScriptAct_AccessListGameObject_Out_102 = true;
     // Outputs
     UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_102 = default(UnityEngine.GameObject);
@@ -1262,7 +1262,7 @@ public class EspectroSonido : uScriptLogic
     // Node : Compare Bool
     // Inputs
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103 = new uScriptCon_CompareBool( );
-    bool logic_uScriptCon_CompareBool_Bool_103 = (bool)false;
+    bool logic_uScriptCon_CompareBool_Bool_103 = false;
     bool logic_uScriptCon_CompareBool_True_103 = true;
     bool logic_uScriptCon_CompareBool_False_103 = true;
       
@@ -1288,8 +1288,8 @@ public class EspectroSonido : uScriptLogic
     // Node : Compare Float
     // Inputs
     uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_116 = new uScriptCon_CompareFloat( );
-    float logic_uScriptCon_CompareFloat_A_116 = (float)0;
-    float logic_uScriptCon_CompareFloat_B_116 = (float)0;
+    float logic_uScriptCon_CompareFloat_A_116 = 0;
+    float logic_uScriptCon_CompareFloat_B_116 = 0;
     bool logic_uScriptCon_CompareFloat_GreaterThan_116 = true;
     bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_116 = true;
     bool logic_uScriptCon_CompareFloat_EqualTo_116 = true;
@@ -1301,9 +1301,9 @@ public class EspectroSonido : uScriptLogic
     // Node : Set Component Vector3's
     // Inputs
     uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_117 = new uScriptAct_SetComponentsVector3( );
-    float logic_uScriptAct_SetComponentsVector3_X_117 = (float)1;
-    float logic_uScriptAct_SetComponentsVector3_Y_117 = (float)0;
-    float logic_uScriptAct_SetComponentsVector3_Z_117 = (float)1;
+    float logic_uScriptAct_SetComponentsVector3_X_117 = 1;
+    float logic_uScriptAct_SetComponentsVector3_Y_117 = 0;
+    float logic_uScriptAct_SetComponentsVector3_Z_117 = 1;
     bool logic_uScriptAct_SetComponentsVector3_Out_117 = true;
     // Outputs
     UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_117 = new Vector3( );
@@ -1315,8 +1315,8 @@ public class EspectroSonido : uScriptLogic
     // Node : Compare Float
     // Inputs
     uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_118 = new uScriptCon_CompareFloat( );
-    float logic_uScriptCon_CompareFloat_A_118 = (float)0;
-    float logic_uScriptCon_CompareFloat_B_118 = (float)0;
+    float logic_uScriptCon_CompareFloat_A_118 = 0;
+    float logic_uScriptCon_CompareFloat_B_118 = 0;
     bool logic_uScriptCon_CompareFloat_GreaterThan_118 = true;
     bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_118 = true;
     bool logic_uScriptCon_CompareFloat_EqualTo_118 = true;
@@ -1331,22 +1331,22 @@ public class EspectroSonido : uScriptLogic
     // Node : Set Component Vector3's
     // Inputs
     uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_120 = new uScriptAct_SetComponentsVector3( );
-    float logic_uScriptAct_SetComponentsVector3_X_120 = (float)1;
-    float logic_uScriptAct_SetComponentsVector3_Z_120 = (float)1;
+    float logic_uScriptAct_SetComponentsVector3_X_120 = 1;
+    float logic_uScriptAct_SetComponentsVector3_Z_120 = 1;
     bool logic_uScriptAct_SetComponentsVector3_Out_120 = true;
     // Outputs
-    float logic_uScriptAct_SetComponentsVector3_Y_120 = (float)0;
+    float logic_uScriptAct_SetComponentsVector3_Y_120 = 0;
     UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_120 = new Vector3( );
       
       
     // Node : Set Component Vector3's
     // Inputs
     uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_121 = new uScriptAct_SetComponentsVector3( );
-    float logic_uScriptAct_SetComponentsVector3_X_121 = (float)1;
-    float logic_uScriptAct_SetComponentsVector3_Z_121 = (float)1;
+    float logic_uScriptAct_SetComponentsVector3_X_121 = 1;
+    float logic_uScriptAct_SetComponentsVector3_Z_121 = 1;
     bool logic_uScriptAct_SetComponentsVector3_Out_121 = true;
     // Outputs
-    float logic_uScriptAct_SetComponentsVector3_Y_121 = (float)0;
+    float logic_uScriptAct_SetComponentsVector3_Y_121 = 0;
     UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_121 = new Vector3( );
       
       
@@ -1360,8 +1360,8 @@ public class EspectroSonido : uScriptLogic
     float[] logic_uScriptAct_MultiplyFloat_B_134 = new float[] { };
     bool logic_uScriptAct_MultiplyFloat_Out_134 = true;
     // Outputs
-    float logic_uScriptAct_MultiplyFloat_FloatResult_134 = (float)0;
-    int logic_uScriptAct_MultiplyFloat_IntResult_134 = (int)0;
+    float logic_uScriptAct_MultiplyFloat_FloatResult_134 = 0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_134 = 0;
       
       
     // Node : For Each List (Floats)
@@ -1372,8 +1372,8 @@ public class EspectroSonido : uScriptLogic
     bool logic_uScriptAct_ForEachListFloat_Done_135 = true;
     bool logic_uScriptAct_ForEachListFloat_Iteration_135 = true;
     // Outputs
-    float logic_uScriptAct_ForEachListFloat_Value_135 = (float)0;
-    int logic_uScriptAct_ForEachListFloat_currentIndex_135 = (int)0;
+    float logic_uScriptAct_ForEachListFloat_Value_135 = 0;
+    int logic_uScriptAct_ForEachListFloat_currentIndex_135 = 0;
       
       
     // Node : For Each List (Floats)
@@ -1384,15 +1384,15 @@ public class EspectroSonido : uScriptLogic
     bool logic_uScriptAct_ForEachListFloat_Done_141 = true;
     bool logic_uScriptAct_ForEachListFloat_Iteration_141 = true;
     // Outputs
-    float logic_uScriptAct_ForEachListFloat_Value_141 = (float)0;
-    int logic_uScriptAct_ForEachListFloat_currentIndex_141 = (int)0;
+    float logic_uScriptAct_ForEachListFloat_Value_141 = 0;
+    int logic_uScriptAct_ForEachListFloat_currentIndex_141 = 0;
       
       
     // Node : Access List (GameObject)
     // Inputs
     uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_143 = new uScriptAct_AccessListGameObject( );
     UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_143 = new UnityEngine.GameObject[] { };
-    Int32 logic_uScriptAct_AccessListGameObject_Index_143 = (int)0;
+    Int32 logic_uScriptAct_AccessListGameObject_Index_143 = 0;
     bool logic_uScriptAct_AccessListGameObject_Out_143 = true;
     // Outputs
     UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_143 = default(UnityEngine.GameObject);
@@ -1402,7 +1402,7 @@ public class EspectroSonido : uScriptLogic
     // Inputs
     uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_146 = new uScriptAct_AccessListGameObject( );
     UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_146 = new UnityEngine.GameObject[] { };
-    Int32 logic_uScriptAct_AccessListGameObject_Index_146 = (int)0;
+    Int32 logic_uScriptAct_AccessListGameObject_Index_146 = 0;
     bool logic_uScriptAct_AccessListGameObject_Out_146 = true;
     // Outputs
     UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_146 = default(UnityEngine.GameObject);
@@ -1411,11 +1411,11 @@ public class EspectroSonido : uScriptLogic
     // Node : Set Component Vector3's
     // Inputs
     uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_147 = new uScriptAct_SetComponentsVector3( );
-    float logic_uScriptAct_SetComponentsVector3_X_147 = (float)1;
-    float logic_uScriptAct_SetComponentsVector3_Z_147 = (float)1;
+    float logic_uScriptAct_SetComponentsVector3_X_147 = 1;
+    float logic_uScriptAct_SetComponentsVector3_Z_147 = 1;
     bool logic_uScriptAct_SetComponentsVector3_Out_147 = true;
     // Outputs
-    float logic_uScriptAct_SetComponentsVector3_Y_147 = (float)0;
+    float logic_uScriptAct_SetComponentsVector3_Y_147 = 0;
     UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_147 = new Vector3( );
       
       
@@ -1426,8 +1426,8 @@ public class EspectroSonido : uScriptLogic
     float[] logic_uScriptAct_MultiplyFloat_B_151 = new float[] { };
     bool logic_uScriptAct_MultiplyFloat_Out_151 = true;
     // Outputs
-    float logic_uScriptAct_MultiplyFloat_FloatResult_151 = (float)0;
-    int logic_uScriptAct_MultiplyFloat_IntResult_151 = (int)0;
+    float logic_uScriptAct_MultiplyFloat_FloatResult_151 = 0;
+    int logic_uScriptAct_MultiplyFloat_IntResult_151 = 0;
       
       
     // Node : Compare String
@@ -1446,7 +1446,7 @@ public class EspectroSonido : uScriptLogic
     bool logic_uScriptAct_SetBool_SetTrue_159 = true;
     bool logic_uScriptAct_SetBool_SetFalse_159 = true;
     // Outputs
-    bool logic_uScriptAct_SetBool_Target_159 = (bool)false;
+    bool logic_uScriptAct_SetBool_Target_159 = false;
       
 
     bool property_mute_Detox_ScriptEditor_Parameter_mute_163_SetCheck = false;
@@ -1476,7 +1476,7 @@ public class EspectroSonido : uScriptLogic
     bool logic_uScriptAct_SetBool_SetTrue_166 = true;
     bool logic_uScriptAct_SetBool_SetFalse_166 = true;
     // Outputs
-    bool logic_uScriptAct_SetBool_Target_166 = (bool)false;
+    bool logic_uScriptAct_SetBool_Target_166 = false;
       
       
     // Node : Compare String
@@ -1489,7 +1489,7 @@ public class EspectroSonido : uScriptLogic
       
 
     bool property_targetFrameRate_Detox_ScriptEditor_Parameter_targetFrameRate_173_SetCheck = false;
-    int property_targetFrameRate_Detox_ScriptEditor_Parameter_targetFrameRate_173 = (int)0;
+    int property_targetFrameRate_Detox_ScriptEditor_Parameter_targetFrameRate_173 = 0;
       
     // Node : Set Int
     // Inputs
@@ -1497,10 +1497,10 @@ public class EspectroSonido : uScriptLogic
     /// <summary>
     /// Target frame rate applied at start.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetInt_Value_175 = (int)30;
+    System.Int32 logic_uScriptAct_SetInt_Value_175 = 30;
     bool logic_uScriptAct_SetInt_Out_175 = true;
     // Outputs
-    Int32 logic_uScriptAct_SetInt_Target_175 = (int)0;
+    Int32 logic_uScriptAct_SetInt_Target_175 = 0;
       
       
     // Node : Assign Material
@@ -1525,7 +1525,7 @@ public class EspectroSonido : uScriptLogic
     // Inputs
     uScriptAct_GetGameObjectMaterial logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_178 = new uScriptAct_GetGameObjectMaterial( );
     UnityEngine.GameObject logic_uScriptAct_GetGameObjectMaterial_Target_178 = default(UnityEngine.GameObject);
-    Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_178 = (int)0;
+    Int32 logic_uScriptAct_GetGameObjectMaterial_MaterialIndex_178 = 0;
     bool logic_uScriptAct_GetGameObjectMaterial_Out_178 = true;
     // Outputs
     UnityEngine.Material logic_uScriptAct_GetGameObjectMaterial_targetMaterial_178 = default(UnityEngine.Material);
@@ -3194,7 +3194,7 @@ public class EspectroSonido : uScriptLogic
       {
       // Node : Set Int
       // Inputs
-      logic_uScriptAct_SetInt_Value_175 = (int)30;
+      logic_uScriptAct_SetInt_Value_175 = 30;
       // Owner Nodes
        logic_uScriptAct_SetInt_uScriptAct_SetInt_175.In(logic_uScriptAct_SetInt_Value_175, out logic_uScriptAct_SetInt_Target_175);
       // Outputs

@@ -31,8 +31,8 @@ public partial class UI : uScriptLogic
    /// first entry sits at the start position, the second 20 units lower, and the third 40 units
    /// lower.
    /// </summary>
-   public UnityEngine.Vector3 DistanciaArchivos = new UnityEngine.Vector3( (float)0, (float)-20, (float)0);
-   public UnityEngine.Vector2 TouchPosition = new UnityEngine.Vector2( (float)0, (float)0);
+   public UnityEngine.Vector3 DistanciaArchivos = new UnityEngine.Vector3( 0, -20, 0);
+   public UnityEngine.Vector2 TouchPosition = new UnityEngine.Vector2( 0, 0);
    public string URL = string.Empty;
    /// <summary>
    /// "Click" is compared against incoming event names. Several buttons share this literal, so only
@@ -173,7 +173,7 @@ public partial class UI : uScriptLogic
    /// This is the running position of the next list entry. It is reset to zero before rebuilding
    /// the list and advanced by the spacing vector after each spawn.
    /// </summary>
-   private UnityEngine.Vector3 local_ArchivoActualPosicion_UnityEngine_Vector3 = new UnityEngine.Vector3( (float)0, (float)0, (float)0);
+   private UnityEngine.Vector3 local_ArchivoActualPosicion_UnityEngine_Vector3 = new UnityEngine.Vector3( 0, 0, 0);
    private string local_Idioma_System_String = string.Empty;
    private UnityEngine.GameObject[] local_ListaPsicofonias_UnityEngine_GameObjectArray = new UnityEngine.GameObject[] {};
    /// <summary>
@@ -197,25 +197,25 @@ public partial class UI : uScriptLogic
    /// <summary>
    /// The ray reaches 1000 units. Objects farther from the camera are never hit.
    /// </summary>
-   System.Single logic_uScriptAct_RaycastFromCursor_Distance_6 = (float)1000;
+   System.Single logic_uScriptAct_RaycastFromCursor_Distance_6 = 1000;
    /// <summary>
    /// The mask is 1 shifted left by 5, which is 32. It selects only layer index 5, Unity's built-in
    /// UI layer. Cursor raycasts ignore objects on every other layer, so a clickable element moved
    /// to another layer stops receiving hits.
    /// </summary>
    UnityEngine.LayerMask logic_uScriptAct_RaycastFromCursor_layerMask_6 = (UnityEngine.LayerMask)1 << 5;
-   System.Boolean logic_uScriptAct_RaycastFromCursor_include_6 = (bool)true;
+   System.Boolean logic_uScriptAct_RaycastFromCursor_include_6 = true;
    bool logic_uScriptAct_RaycastFromCursor_NotObstructed_6 = true;
    bool logic_uScriptAct_RaycastFromCursor_Obstructed_6 = true;
    uScriptAct_RaycastFromScreenPoint logic_uScriptAct_RaycastFromScreenPoint_uScriptAct_RaycastFromScreenPoint_14 = new uScriptAct_RaycastFromScreenPoint( );
    UnityEngine.Vector2 logic_uScriptAct_RaycastFromScreenPoint_ScreenPosition_14 = new UnityEngine.Vector2( );
-   System.Single logic_uScriptAct_RaycastFromScreenPoint_Distance_14 = (float)1000;
+   System.Single logic_uScriptAct_RaycastFromScreenPoint_Distance_14 = 1000;
    /// <summary>
    /// This uses the same layer-5 mask (value 32) as the cursor raycast. Touch and mouse input
    /// therefore hit the same set of objects, and the two masks must be changed together.
    /// </summary>
    UnityEngine.LayerMask logic_uScriptAct_RaycastFromScreenPoint_layerMask_14 = (UnityEngine.LayerMask)1 << 5;
-   System.Boolean logic_uScriptAct_RaycastFromScreenPoint_include_14 = (bool)true;
+   System.Boolean logic_uScriptAct_RaycastFromScreenPoint_include_14 = true;
    bool logic_uScriptAct_RaycastFromScreenPoint_NotObstructed_14 = true;
    bool logic_uScriptAct_RaycastFromScreenPoint_Obstructed_14 = true;
    uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_15 = new uScriptAct_SendCustomEvent( );
@@ -240,11 +240,11 @@ public partial class UI : uScriptLogic
    bool logic_uScriptCon_CompareString_Same_22 = true;
    bool logic_uScriptCon_CompareString_Different_22 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_23 = new uScriptCon_CompareGameObjects( );
-   bool logic_uScriptCon_CompareGameObjects_ReportNull_23 = (bool)true;
+   bool logic_uScriptCon_CompareGameObjects_ReportNull_23 = true;
    bool logic_uScriptCon_CompareGameObjects_Same_23 = true;
    bool logic_uScriptCon_CompareGameObjects_Different_23 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_33 = new uScriptCon_CompareGameObjects( );
-   bool logic_uScriptCon_CompareGameObjects_ReportNull_33 = (bool)true;
+   bool logic_uScriptCon_CompareGameObjects_ReportNull_33 = true;
    bool logic_uScriptCon_CompareGameObjects_Same_33 = true;
    bool logic_uScriptCon_CompareGameObjects_Different_33 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_34 = new uScriptCon_CompareString( );
@@ -260,7 +260,7 @@ public partial class UI : uScriptLogic
    /// <summary>
    /// Immediate iteration walks the whole list in a single call rather than one item per update.
    /// </summary>
-   System.Boolean logic_uScriptAct_ForEachListString_Immediate_44 = (bool)true;
+   System.Boolean logic_uScriptAct_ForEachListString_Immediate_44 = true;
    bool logic_uScriptAct_ForEachListString_Done_44 = true;
    bool logic_uScriptAct_ForEachListString_Iteration_44 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_46 = new veldaNo_SetActive( );
@@ -269,7 +269,7 @@ public partial class UI : uScriptLogic
    /// Children are included, so activating or deactivating a panel also toggles everything beneath
    /// it.
    /// </summary>
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_46 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_46 = true;
    bool logic_veldaNo_SetActive_Out_46 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_51 = new uScriptCon_CompareString( );
    System.String logic_uScriptCon_CompareString_A_51 = string.Empty;
@@ -278,22 +278,22 @@ public partial class UI : uScriptLogic
    bool logic_uScriptCon_CompareString_Different_51 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_56 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_56 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_56 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_56 = true;
    bool logic_veldaNo_SetActive_Out_56 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_58 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_58 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_58 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_58 = true;
    bool logic_veldaNo_SetActive_Out_58 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_62 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_62 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_62 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_62 = true;
    bool logic_veldaNo_SetActive_Out_62 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_63 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_63 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_63 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_63 = true;
    bool logic_veldaNo_SetActive_Out_63 = true;
    uScriptAct_AddVector3 logic_uScriptAct_AddVector3_uScriptAct_AddVector3_64 = new uScriptAct_AddVector3( );
-   UnityEngine.Vector3[] logic_uScriptAct_AddVector3_A_64 = new UnityEngine.Vector3[] { new UnityEngine.Vector3( (float)0, (float)0, (float)0) };
+   UnityEngine.Vector3[] logic_uScriptAct_AddVector3_A_64 = new UnityEngine.Vector3[] { new UnityEngine.Vector3( 0, 0, 0) };
    UnityEngine.Vector3[] logic_uScriptAct_AddVector3_B_64 = new UnityEngine.Vector3[] {};
    bool logic_uScriptAct_AddVector3_Out_64 = true;
    uScriptAct_AddVector3 logic_uScriptAct_AddVector3_uScriptAct_AddVector3_65 = new uScriptAct_AddVector3( );
@@ -336,10 +336,10 @@ public partial class UI : uScriptLogic
    /// New list entries appear at x = 1000, away from the visible area. They are then moved to the
    /// computed list position, which prevents a one-frame flash at the origin.
    /// </summary>
-   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_89 = new UnityEngine.Vector3( (float)1000, (float)0, (float)0);
-   UnityEngine.Quaternion logic_uScriptAct_SpawnPrefabAtLocation_SpawnRotation_89 = new UnityEngine.Quaternion( (float)0, (float)0, (float)0, (float)0);
+   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_89 = new UnityEngine.Vector3( 1000, 0, 0);
+   UnityEngine.Quaternion logic_uScriptAct_SpawnPrefabAtLocation_SpawnRotation_89 = new UnityEngine.Quaternion( 0, 0, 0, 0);
    System.String logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_89 = string.Empty;
-   System.Boolean logic_uScriptAct_SpawnPrefabAtLocation_Immediate_89 = (bool)true;
+   System.Boolean logic_uScriptAct_SpawnPrefabAtLocation_Immediate_89 = true;
    uScriptAct_GetAllChildren logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_93 = new uScriptAct_GetAllChildren( );
    bool logic_uScriptAct_GetAllChildren_Out_93 = true;
    bool logic_uScriptAct_GetAllChildren_ChildrenFound_93 = true;
@@ -349,15 +349,15 @@ public partial class UI : uScriptLogic
    bool logic_uScriptAct_Destroy_Out_95 = true;
    bool logic_uScriptAct_Destroy_ObjectsDestroyed_95 = true;
    uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_97 = new uScriptAct_SetVector3( );
-   UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_97 = new UnityEngine.Vector3( (float)0, (float)0, (float)0);
+   UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_97 = new UnityEngine.Vector3( 0, 0, 0);
    bool logic_uScriptAct_SetVector3_Out_97 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_99 = new uScriptCon_CompareGameObjects( );
    /// <summary>
    /// Game objects are compared by name rather than by instance here. Two different objects with
    /// the same name count as the same, and renaming a prefab changes the result.
    /// </summary>
-   bool logic_uScriptCon_CompareGameObjects_CompareByName_99 = (bool)true;
-   bool logic_uScriptCon_CompareGameObjects_ReportNull_99 = (bool)true;
+   bool logic_uScriptCon_CompareGameObjects_CompareByName_99 = true;
+   bool logic_uScriptCon_CompareGameObjects_ReportNull_99 = true;
    bool logic_uScriptCon_CompareGameObjects_Same_99 = true;
    bool logic_uScriptCon_CompareGameObjects_Different_99 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_103 = new uScriptCon_CompareString( );
@@ -395,23 +395,23 @@ public partial class UI : uScriptLogic
    bool logic_uScriptAct_Concatenate_Out_126 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_129 = new uScriptAct_SetBool( );
    bool logic_uScriptAct_SetBool_Out_129 = true;
-   System.Boolean logic_uScriptAct_SetBool_SetTrue_129 = (bool)true;
-   System.Boolean logic_uScriptAct_SetBool_SetFalse_129 = (bool)true;
+   System.Boolean logic_uScriptAct_SetBool_SetTrue_129 = true;
+   System.Boolean logic_uScriptAct_SetBool_SetFalse_129 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_131 = new uScriptAct_Delay( );
-   System.Boolean logic_uScriptAct_Delay_Immediate_131 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_131 = true;
    bool logic_uScriptAct_Delay_AfterDelay_131 = true;
    bool logic_uScriptAct_Delay_Stopped_131 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_133 = new uScriptAct_SetBool( );
    bool logic_uScriptAct_SetBool_Out_133 = true;
-   System.Boolean logic_uScriptAct_SetBool_SetTrue_133 = (bool)true;
-   System.Boolean logic_uScriptAct_SetBool_SetFalse_133 = (bool)true;
+   System.Boolean logic_uScriptAct_SetBool_SetTrue_133 = true;
+   System.Boolean logic_uScriptAct_SetBool_SetFalse_133 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_134 = new uScriptCon_CompareBool( );
    bool logic_uScriptCon_CompareBool_True_134 = true;
    bool logic_uScriptCon_CompareBool_False_134 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_136 = new uScriptAct_SetBool( );
    bool logic_uScriptAct_SetBool_Out_136 = true;
-   System.Boolean logic_uScriptAct_SetBool_SetTrue_136 = (bool)true;
-   System.Boolean logic_uScriptAct_SetBool_SetFalse_136 = (bool)true;
+   System.Boolean logic_uScriptAct_SetBool_SetTrue_136 = true;
+   System.Boolean logic_uScriptAct_SetBool_SetFalse_136 = true;
    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_139 = new uScriptAct_PlayAudioSource( );
    UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_139 = new UnityEngine.GameObject[] {};
    bool logic_uScriptAct_PlayAudioSource_Out_139 = true;
@@ -422,7 +422,7 @@ public partial class UI : uScriptLogic
    bool logic_uScriptCon_CompareBool_True_142 = true;
    bool logic_uScriptCon_CompareBool_False_142 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_144 = new uScriptCon_CompareGameObjects( );
-   bool logic_uScriptCon_CompareGameObjects_ReportNull_144 = (bool)true;
+   bool logic_uScriptCon_CompareGameObjects_ReportNull_144 = true;
    bool logic_uScriptCon_CompareGameObjects_Same_144 = true;
    bool logic_uScriptCon_CompareGameObjects_Different_144 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145 = new uScriptCon_CompareBool( );
@@ -430,8 +430,8 @@ public partial class UI : uScriptLogic
    bool logic_uScriptCon_CompareBool_False_145 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_146 = new uScriptAct_SetBool( );
    bool logic_uScriptAct_SetBool_Out_146 = true;
-   System.Boolean logic_uScriptAct_SetBool_SetTrue_146 = (bool)true;
-   System.Boolean logic_uScriptAct_SetBool_SetFalse_146 = (bool)true;
+   System.Boolean logic_uScriptAct_SetBool_SetTrue_146 = true;
+   System.Boolean logic_uScriptAct_SetBool_SetFalse_146 = true;
    uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_148 = new uScriptCon_CompareFloat( );
    bool logic_uScriptCon_CompareFloat_GreaterThan_148 = true;
    bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_148 = true;
@@ -458,15 +458,15 @@ public partial class UI : uScriptLogic
    bool logic_uScriptAct_SetFloat_Out_170 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_187 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_187 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_187 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_187 = true;
    bool logic_veldaNo_SetActive_Out_187 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_188 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_188 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_188 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_188 = true;
    bool logic_veldaNo_SetActive_Out_188 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_191 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_191 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_191 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_191 = true;
    bool logic_veldaNo_SetActive_Out_191 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_193 = new uScriptAct_Delay( );
    /// <summary>
@@ -474,16 +474,16 @@ public partial class UI : uScriptLogic
    /// reveal time is 0.5 seconds times the number of steps.
    /// </summary>
    System.Single logic_uScriptAct_Delay_Duration_193 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_193 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_193 = true;
    bool logic_uScriptAct_Delay_AfterDelay_193 = true;
    bool logic_uScriptAct_Delay_Stopped_193 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_195 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_195 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_195 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_195 = true;
    bool logic_veldaNo_SetActive_Out_195 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_196 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_196 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_196 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_196 = true;
    bool logic_uScriptAct_Delay_AfterDelay_196 = true;
    bool logic_uScriptAct_Delay_Stopped_196 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_197 = new uScriptCon_CompareBool( );
@@ -503,7 +503,7 @@ public partial class UI : uScriptLogic
    /// The analysis value is multiplied by the fixed factor 26. For example, an input of 0.5 yields
    /// 13.
    /// </summary>
-   System.Single[] logic_uScriptAct_MultiplyFloat_B_205 = new System.Single[] { (float)26 };
+   System.Single[] logic_uScriptAct_MultiplyFloat_B_205 = new System.Single[] { 26 };
    bool logic_uScriptAct_MultiplyFloat_Out_205 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_212 = new uScriptCon_CompareBool( );
    bool logic_uScriptCon_CompareBool_True_212 = true;
@@ -518,11 +518,11 @@ public partial class UI : uScriptLogic
    bool logic_uScriptAct_SetString_Out_221 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_223 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_223 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_223 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_223 = true;
    bool logic_veldaNo_SetActive_Out_223 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_225 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_225 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_225 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_225 = true;
    bool logic_veldaNo_SetActive_Out_225 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_228 = new uScriptCon_CompareString( );
    System.String logic_uScriptCon_CompareString_A_228 = string.Empty;
@@ -545,8 +545,8 @@ public partial class UI : uScriptLogic
    /// The animated colour starts at a dark grey with all channels at about 0.19 and full alpha. It
    /// moves toward white over 0.5 seconds.
    /// </summary>
-   UnityEngine.Color logic_uScriptAct_InterpolateColorLinearSmooth_startValue_243 = new UnityEngine.Color( (float)0.1911765, (float)0.1911765, (float)0.1911765, (float)1);
-   UnityEngine.Color logic_uScriptAct_InterpolateColorLinearSmooth_endValue_243 = new UnityEngine.Color( (float)1, (float)1, (float)1, (float)1);
+   UnityEngine.Color logic_uScriptAct_InterpolateColorLinearSmooth_startValue_243 = new UnityEngine.Color( (float)0.1911765, (float)0.1911765, (float)0.1911765, 1);
+   UnityEngine.Color logic_uScriptAct_InterpolateColorLinearSmooth_endValue_243 = new UnityEngine.Color( 1, 1, 1, 1);
    System.Single logic_uScriptAct_InterpolateColorLinearSmooth_time_243 = (float)0.5;
    uScript_Lerper.LoopType logic_uScriptAct_InterpolateColorLinearSmooth_loopType_243 = (uScript_Lerper.LoopType)2;
    /// <summary>
@@ -563,11 +563,11 @@ public partial class UI : uScriptLogic
    /// This reset colour matches the interpolation's start value. Stopping the pulse and applying it
    /// therefore leaves the element in the same grey the animation begins from.
    /// </summary>
-   UnityEngine.Color logic_uScriptAct_SetColor_Value_245 = new UnityEngine.Color( (float)0.1911765, (float)0.1911765, (float)0.1911765, (float)1);
+   UnityEngine.Color logic_uScriptAct_SetColor_Value_245 = new UnityEngine.Color( (float)0.1911765, (float)0.1911765, (float)0.1911765, 1);
    bool logic_uScriptAct_SetColor_Out_245 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_248 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_248 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_248 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_248 = true;
    bool logic_veldaNo_SetActive_Out_248 = true;
    uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_249 = new uScriptAct_SendCustomEvent( );
    System.String logic_uScriptAct_SendCustomEvent_EventName_249 = string.Empty;
@@ -582,8 +582,8 @@ public partial class UI : uScriptLogic
    /// The float interpolation runs toward 1 over 5 seconds, which sets the pace of the progress
    /// animation.
    /// </summary>
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_257 = (float)1;
-   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_257 = (float)5;
+   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_257 = 1;
+   System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_257 = 5;
    System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_257 = -1;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Started_257 = true;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_257 = true;
@@ -619,16 +619,16 @@ public partial class UI : uScriptLogic
    bool logic_uScriptAct_SetFloat_Out_264 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_268 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_268 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_268 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_268 = true;
    bool logic_veldaNo_SetActive_Out_268 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_269 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_269 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_269 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_269 = true;
    bool logic_uScriptAct_Delay_AfterDelay_269 = true;
    bool logic_uScriptAct_Delay_Stopped_269 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_270 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_270 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_270 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_270 = true;
    bool logic_uScriptAct_Delay_AfterDelay_270 = true;
    bool logic_uScriptAct_Delay_Stopped_270 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_272 = new veldaNo_SetActive( );
@@ -637,51 +637,51 @@ public partial class UI : uScriptLogic
    /// in the searched folder, and an empty array when there are none.
    /// </summary>
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_272 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_272 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_272 = true;
    bool logic_veldaNo_SetActive_Out_272 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_273 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_273 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_273 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_273 = true;
    bool logic_uScriptAct_Delay_AfterDelay_273 = true;
    bool logic_uScriptAct_Delay_Stopped_273 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_275 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_275 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_275 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_275 = true;
    bool logic_veldaNo_SetActive_Out_275 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_276 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_276 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_276 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_276 = true;
    bool logic_uScriptAct_Delay_AfterDelay_276 = true;
    bool logic_uScriptAct_Delay_Stopped_276 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_278 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_278 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_278 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_278 = true;
    bool logic_veldaNo_SetActive_Out_278 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_279 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_279 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_279 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_279 = true;
    bool logic_uScriptAct_Delay_AfterDelay_279 = true;
    bool logic_uScriptAct_Delay_Stopped_279 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_281 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_281 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_281 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_281 = true;
    bool logic_veldaNo_SetActive_Out_281 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_283 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_283 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_283 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_283 = true;
    bool logic_veldaNo_SetActive_Out_283 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_284 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_284 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_284 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_284 = true;
    bool logic_uScriptAct_Delay_AfterDelay_284 = true;
    bool logic_uScriptAct_Delay_Stopped_284 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_286 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_286 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_286 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_286 = true;
    bool logic_veldaNo_SetActive_Out_286 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_289 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_289 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_289 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_289 = true;
    bool logic_veldaNo_SetActive_Out_289 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_290 = new uScriptCon_CompareBool( );
    bool logic_uScriptCon_CompareBool_True_290 = true;
@@ -700,21 +700,21 @@ public partial class UI : uScriptLogic
    bool logic_uScriptCon_CompareBool_False_298 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_300 = new uScriptAct_SetBool( );
    bool logic_uScriptAct_SetBool_Out_300 = true;
-   System.Boolean logic_uScriptAct_SetBool_SetTrue_300 = (bool)true;
-   System.Boolean logic_uScriptAct_SetBool_SetFalse_300 = (bool)true;
+   System.Boolean logic_uScriptAct_SetBool_SetTrue_300 = true;
+   System.Boolean logic_uScriptAct_SetBool_SetFalse_300 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_302 = new uScriptAct_SetBool( );
    bool logic_uScriptAct_SetBool_Out_302 = true;
-   System.Boolean logic_uScriptAct_SetBool_SetTrue_302 = (bool)true;
-   System.Boolean logic_uScriptAct_SetBool_SetFalse_302 = (bool)true;
+   System.Boolean logic_uScriptAct_SetBool_SetTrue_302 = true;
+   System.Boolean logic_uScriptAct_SetBool_SetFalse_302 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_305 = new uScriptCon_CompareBool( );
    bool logic_uScriptCon_CompareBool_True_305 = true;
    bool logic_uScriptCon_CompareBool_False_305 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_306 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_306 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_306 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_306 = true;
    bool logic_veldaNo_SetActive_Out_306 = true;
    uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_307 = new uScriptAct_SetVector3( );
-   UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_307 = new UnityEngine.Vector3( (float)0, (float)0, (float)0);
+   UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_307 = new UnityEngine.Vector3( 0, 0, 0);
    bool logic_uScriptAct_SetVector3_Out_307 = true;
    uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_308 = new uScriptAct_Destroy( );
    UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_308 = new UnityEngine.GameObject[] {};
@@ -726,77 +726,77 @@ public partial class UI : uScriptLogic
    bool logic_uScriptAct_GetAllChildren_ChildrenNotFound_310 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_312 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_312 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_312 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_312 = true;
    bool logic_veldaNo_SetActive_Out_312 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_316 = new uScriptAct_SetBool( );
    bool logic_uScriptAct_SetBool_Out_316 = true;
-   System.Boolean logic_uScriptAct_SetBool_SetTrue_316 = (bool)true;
-   System.Boolean logic_uScriptAct_SetBool_SetFalse_316 = (bool)true;
+   System.Boolean logic_uScriptAct_SetBool_SetTrue_316 = true;
+   System.Boolean logic_uScriptAct_SetBool_SetFalse_316 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_318 = new uScriptAct_SetBool( );
    bool logic_uScriptAct_SetBool_Out_318 = true;
-   System.Boolean logic_uScriptAct_SetBool_SetTrue_318 = (bool)true;
-   System.Boolean logic_uScriptAct_SetBool_SetFalse_318 = (bool)true;
+   System.Boolean logic_uScriptAct_SetBool_SetTrue_318 = true;
+   System.Boolean logic_uScriptAct_SetBool_SetFalse_318 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_320 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_320 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_320 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_320 = true;
    bool logic_veldaNo_SetActive_Out_320 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_321 = new uScriptAct_SetBool( );
    bool logic_uScriptAct_SetBool_Out_321 = true;
-   System.Boolean logic_uScriptAct_SetBool_SetTrue_321 = (bool)true;
-   System.Boolean logic_uScriptAct_SetBool_SetFalse_321 = (bool)true;
+   System.Boolean logic_uScriptAct_SetBool_SetTrue_321 = true;
+   System.Boolean logic_uScriptAct_SetBool_SetFalse_321 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_324 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_324 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_324 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_324 = true;
    bool logic_uScriptAct_Delay_AfterDelay_324 = true;
    bool logic_uScriptAct_Delay_Stopped_324 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_325 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_325 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_325 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_325 = true;
    bool logic_uScriptAct_Delay_AfterDelay_325 = true;
    bool logic_uScriptAct_Delay_Stopped_325 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_326 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_326 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_326 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_326 = true;
    bool logic_veldaNo_SetActive_Out_326 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_327 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_327 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_327 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_327 = true;
    bool logic_veldaNo_SetActive_Out_327 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_328 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_328 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_328 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_328 = true;
    bool logic_uScriptAct_Delay_AfterDelay_328 = true;
    bool logic_uScriptAct_Delay_Stopped_328 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_329 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_329 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_329 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_329 = true;
    bool logic_uScriptAct_Delay_AfterDelay_329 = true;
    bool logic_uScriptAct_Delay_Stopped_329 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_330 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_330 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_330 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_330 = true;
    bool logic_veldaNo_SetActive_Out_330 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_331 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_331 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_331 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_331 = true;
    bool logic_uScriptAct_Delay_AfterDelay_331 = true;
    bool logic_uScriptAct_Delay_Stopped_331 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_332 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Duration_332 = (float)0.5;
-   System.Boolean logic_uScriptAct_Delay_Immediate_332 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_332 = true;
    bool logic_uScriptAct_Delay_AfterDelay_332 = true;
    bool logic_uScriptAct_Delay_Stopped_332 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_334 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_334 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_334 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_334 = true;
    bool logic_veldaNo_SetActive_Out_334 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_335 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_335 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_335 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_335 = true;
    bool logic_veldaNo_SetActive_Out_335 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_336 = new veldaNo_SetActive( );
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_336 = new UnityEngine.GameObject[] {};
-   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_336 = (bool)true;
+   System.Boolean logic_veldaNo_SetActive_ApplyToChildren_336 = true;
    bool logic_veldaNo_SetActive_Out_336 = true;
    uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_345 = new uScriptAct_GetPreferenceKeyFloat( );
    System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_345 = string.Empty;
@@ -857,13 +857,13 @@ public partial class UI : uScriptLogic
    /// A fixed 3 is subtracted from the value read back from settings. A stored 18, for example,
    /// becomes 15.
    /// </summary>
-   System.Single logic_uScriptAct_SubtractFloat_B_389 = (float)3;
+   System.Single logic_uScriptAct_SubtractFloat_B_389 = 3;
    bool logic_uScriptAct_SubtractFloat_Out_389 = true;
    uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_391 = new uScriptAct_SendCustomEvent( );
    System.String logic_uScriptAct_SendCustomEvent_EventName_391 = string.Empty;
    bool logic_uScriptAct_SendCustomEvent_Out_391 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_393 = new uScriptAct_Delay( );
-   System.Boolean logic_uScriptAct_Delay_Immediate_393 = (bool)true;
+   System.Boolean logic_uScriptAct_Delay_Immediate_393 = true;
    bool logic_uScriptAct_Delay_AfterDelay_393 = true;
    bool logic_uScriptAct_Delay_Stopped_393 = true;
    uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395 = new uScriptAct_AccessListGameObject( );
@@ -942,7 +942,7 @@ public partial class UI : uScriptLogic
    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_449 = (uScriptCustomEvent.SendGroup)2;
    bool logic_uScriptAct_SendCustomEvent_Out_449 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_453 = new uScriptCon_CompareGameObjects( );
-   bool logic_uScriptCon_CompareGameObjects_ReportNull_453 = (bool)true;
+   bool logic_uScriptCon_CompareGameObjects_ReportNull_453 = true;
    bool logic_uScriptCon_CompareGameObjects_Same_453 = true;
    bool logic_uScriptCon_CompareGameObjects_Different_453 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_454 = new uScriptCon_CompareString( );
@@ -961,7 +961,7 @@ public partial class UI : uScriptLogic
    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_463 = (uScriptCustomEvent.SendGroup)2;
    bool logic_uScriptAct_SendCustomEvent_Out_463 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_985 = new uScriptCon_CompareGameObjects( );
-   bool logic_uScriptCon_CompareGameObjects_ReportNull_985 = (bool)true;
+   bool logic_uScriptCon_CompareGameObjects_ReportNull_985 = true;
    bool logic_uScriptCon_CompareGameObjects_Same_985 = true;
    bool logic_uScriptCon_CompareGameObjects_Different_985 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_986 = new uScriptCon_CompareString( );
@@ -973,7 +973,7 @@ public partial class UI : uScriptLogic
    System.String logic_uScriptAct_OpenBrowser_URL_995 = string.Empty;
    bool logic_uScriptAct_OpenBrowser_Out_995 = true;
    UnityEngine.Vector2 event_UnityEngine_GameObject_Position_9 = new UnityEngine.Vector2( );
-   UnityEngine.Vector2 event_UnityEngine_GameObject_DeltaPosition_9 = new UnityEngine.Vector2( (float)0, (float)0);
+   UnityEngine.Vector2 event_UnityEngine_GameObject_DeltaPosition_9 = new UnityEngine.Vector2( 0, 0);
    System.String event_UnityEngine_GameObject_EventName_21 = string.Empty;
    System.String event_UnityEngine_GameObject_EventName_31 = string.Empty;
    System.String event_UnityEngine_GameObject_EventName_55 = string.Empty;
