@@ -751,8 +751,7 @@ public class API : uScriptLogic
             logic_uScriptCon_CompareString_uScriptCon_CompareString_2.In(logic_uScriptCon_CompareString_A_2, logic_uScriptCon_CompareString_B_2);
         
         
-                bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_2.Same;
-        if ((test_0 == true))
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_2.Same)
         {
                     // Ads are acted on only after Relay_True_23 has set InitAds at start-up.
                     Relay_In_28();
@@ -931,8 +930,7 @@ public class API : uScriptLogic
         
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_25.In(logic_uScriptCon_CompareBool_Bool_25);
         
-                bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_25.False;
-        if ((test_0 == true))
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_25.False)
         {
                     Relay_True_23();
         }
@@ -961,8 +959,7 @@ public class API : uScriptLogic
         
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.In(logic_uScriptCon_CompareBool_Bool_28);
         
-                bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.True;
-        if ((test_0 == true))
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.True)
         {
                     Relay_In_50();
         }
@@ -985,8 +982,7 @@ public class API : uScriptLogic
             logic_uScriptCon_CompareString_uScriptCon_CompareString_30.In(logic_uScriptCon_CompareString_A_30, logic_uScriptCon_CompareString_B_30);
         
         
-                bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_30.Same;
-        if ((test_0 == true))
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_30.Same)
         {
                     Relay_In_34();
         }
@@ -1002,8 +998,7 @@ public class API : uScriptLogic
                         logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.In(logic_uScriptCon_CompareFloat_A_34, logic_uScriptCon_CompareFloat_B_34);
         
         
-                bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.GreaterThanOrEqualTo;
-        if ((test_0 == true))
+        if (logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_34.GreaterThanOrEqualTo)
         {
                     Relay_In_41();
         }
@@ -1146,8 +1141,7 @@ public class API : uScriptLogic
             logic_uScriptCon_CompareString_uScriptCon_CompareString_53.In(logic_uScriptCon_CompareString_A_53, logic_uScriptCon_CompareString_B_53);
         
         
-                bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_53.Same;
-        if ((test_0 == true))
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_53.Same)
         {
                     Relay_False_62();
         }
@@ -1164,8 +1158,7 @@ public class API : uScriptLogic
             logic_uScriptCon_CompareString_uScriptCon_CompareString_54.In(logic_uScriptCon_CompareString_A_54, logic_uScriptCon_CompareString_B_54);
         
         
-                bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_54.Same;
-        if ((test_0 == true))
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_54.Same)
         {
                     Relay_True_62();
         }
@@ -1216,8 +1209,7 @@ public class API : uScriptLogic
         
         
                 // Only a non-"Cookies" level continues to the one-time ad setup.
-                bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_137.Different;
-        if ((test_0 == true))
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_137.Different)
         {
                     Relay_In_25();
         }
@@ -1232,8 +1224,7 @@ public class API : uScriptLogic
         
                 // Only a non-"Cookies" level advances the load counter, so loads of that level are
                 // not counted.
-                bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_144.Different;
-        if ((test_0 == true))
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_144.Different)
         {
                     Relay_In_5();
         }

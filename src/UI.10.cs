@@ -34,8 +34,7 @@ public partial class UI : uScriptLogic {
 		// the next call.
 		logic_veldaNo_SetActive_Target_272 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_272.Active(logic_veldaNo_SetActive_Target_272, logic_veldaNo_SetActive_ApplyToChildren_272);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_272.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_272.Out)
 		{
 			Relay_In_270();
 		}
@@ -51,8 +50,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_271_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_272 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_272.Inactive(logic_veldaNo_SetActive_Target_272, logic_veldaNo_SetActive_ApplyToChildren_272);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_272.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_272.Out)
 		{
 			Relay_In_270();
 		}
@@ -62,8 +60,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_Delay_uScriptAct_Delay_273.In(logic_uScriptAct_Delay_Duration_273, logic_uScriptAct_Delay_SingleFrame_273);
 		logic_uScriptAct_Delay_DrivenDelay_273 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_273.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_273.AfterDelay)
 		{
 			Relay_Inactive_278();
 		}
@@ -73,8 +70,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_Delay_uScriptAct_Delay_273.Stop(logic_uScriptAct_Delay_Duration_273, logic_uScriptAct_Delay_SingleFrame_273);
 		logic_uScriptAct_Delay_DrivenDelay_273 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_273.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_273.AfterDelay)
 		{
 			Relay_Inactive_278();
 		}
@@ -99,8 +95,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_274_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_275 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_275.Active(logic_veldaNo_SetActive_Target_275, logic_veldaNo_SetActive_ApplyToChildren_275);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_275.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_275.Out)
 		{
 			Relay_In_273();
 		}
@@ -116,8 +111,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_274_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_275 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_275.Inactive(logic_veldaNo_SetActive_Target_275, logic_veldaNo_SetActive_ApplyToChildren_275);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_275.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_275.Out)
 		{
 			Relay_In_273();
 		}
@@ -127,8 +121,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_Delay_uScriptAct_Delay_276.In(logic_uScriptAct_Delay_Duration_276, logic_uScriptAct_Delay_SingleFrame_276);
 		logic_uScriptAct_Delay_DrivenDelay_276 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_276.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_276.AfterDelay)
 		{
 			Relay_Active_283();
 		}
@@ -138,8 +131,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_Delay_uScriptAct_Delay_276.Stop(logic_uScriptAct_Delay_Duration_276, logic_uScriptAct_Delay_SingleFrame_276);
 		logic_uScriptAct_Delay_DrivenDelay_276 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_276.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_276.AfterDelay)
 		{
 			Relay_Active_283();
 		}
@@ -164,8 +156,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_277_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_278 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_278.Active(logic_veldaNo_SetActive_Target_278, logic_veldaNo_SetActive_ApplyToChildren_278);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_278.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_278.Out)
 		{
 			Relay_In_276();
 		}
@@ -181,8 +172,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_277_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_278 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_278.Inactive(logic_veldaNo_SetActive_Target_278, logic_veldaNo_SetActive_ApplyToChildren_278);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_278.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_278.Out)
 		{
 			Relay_In_276();
 		}
@@ -192,8 +182,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_Delay_uScriptAct_Delay_279.In(logic_uScriptAct_Delay_Duration_279, logic_uScriptAct_Delay_SingleFrame_279);
 		logic_uScriptAct_Delay_DrivenDelay_279 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_279.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_279.AfterDelay)
 		{
 			Relay_Active_286();
 		}
@@ -203,8 +192,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_Delay_uScriptAct_Delay_279.Stop(logic_uScriptAct_Delay_Duration_279, logic_uScriptAct_Delay_SingleFrame_279);
 		logic_uScriptAct_Delay_DrivenDelay_279 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_279.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_279.AfterDelay)
 		{
 			Relay_Active_286();
 		}
@@ -229,8 +217,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_282_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_281 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_281.Active(logic_veldaNo_SetActive_Target_281, logic_veldaNo_SetActive_ApplyToChildren_281);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_281.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_281.Out)
 		{
 			Relay_In_279();
 		}
@@ -246,8 +233,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_282_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_281 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_281.Inactive(logic_veldaNo_SetActive_Target_281, logic_veldaNo_SetActive_ApplyToChildren_281);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_281.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_281.Out)
 		{
 			Relay_In_279();
 		}
@@ -263,8 +249,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_280_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_283 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_283.Active(logic_veldaNo_SetActive_Target_283, logic_veldaNo_SetActive_ApplyToChildren_283);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_283.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_283.Out)
 		{
 			Relay_In_284();
 		}
@@ -280,8 +265,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_280_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_283 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_283.Inactive(logic_veldaNo_SetActive_Target_283, logic_veldaNo_SetActive_ApplyToChildren_283);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_283.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_283.Out)
 		{
 			Relay_In_284();
 		}
@@ -291,8 +275,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_Delay_uScriptAct_Delay_284.In(logic_uScriptAct_Delay_Duration_284, logic_uScriptAct_Delay_SingleFrame_284);
 		logic_uScriptAct_Delay_DrivenDelay_284 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_284.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_284.AfterDelay)
 		{
 			Relay_Inactive_281();
 		}
@@ -302,8 +285,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_Delay_uScriptAct_Delay_284.Stop(logic_uScriptAct_Delay_Duration_284, logic_uScriptAct_Delay_SingleFrame_284);
 		logic_uScriptAct_Delay_DrivenDelay_284 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_284.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_284.AfterDelay)
 		{
 			Relay_Inactive_281();
 		}
@@ -328,8 +310,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_285_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_286 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_286.Active(logic_veldaNo_SetActive_Target_286, logic_veldaNo_SetActive_ApplyToChildren_286);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_286.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_286.Out)
 		{
 			Relay_False_300();
 		}
@@ -345,8 +326,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_285_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_286 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_286.Inactive(logic_veldaNo_SetActive_Target_286, logic_veldaNo_SetActive_ApplyToChildren_286);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_286.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_286.Out)
 		{
 			Relay_False_300();
 		}
@@ -362,8 +342,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_288_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_289 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_289.Active(logic_veldaNo_SetActive_Target_289, logic_veldaNo_SetActive_ApplyToChildren_289);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_289.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_289.Out)
 		{
 			Relay_In_258();
 		}
@@ -379,8 +358,7 @@ public partial class UI : uScriptLogic {
 		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_288_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_289 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_289.Inactive(logic_veldaNo_SetActive_Target_289, logic_veldaNo_SetActive_ApplyToChildren_289);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_289.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_289.Out)
 		{
 			Relay_In_258();
 		}
@@ -390,8 +368,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptCon_CompareBool_Bool_290 = this.Recording;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_290.In(logic_uScriptCon_CompareBool_Bool_290);
-		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_290.False;
-		if (test_0 == true)
+		if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_290.False)
 		{
 			Relay_In_292();
 		}
@@ -401,8 +378,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptCon_CompareBool_Bool_292 = this.Analizando;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_292.In(logic_uScriptCon_CompareBool_Bool_292);
-		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_292.False;
-		if (test_0 == true)
+		if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_292.False)
 		{
 			Relay_In_305();
 		}
@@ -412,8 +388,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptCon_CompareBool_Bool_294 = this.Analizando;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_294.In(logic_uScriptCon_CompareBool_Bool_294);
-		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_294.False;
-		if (test_0 == true)
+		if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_294.False)
 		{
 			Relay_In_427();
 		}
@@ -423,8 +398,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptCon_CompareBool_Bool_297 = this.Analizando;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_297.In(logic_uScriptCon_CompareBool_Bool_297);
-		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_297.False;
-		if (test_0 == true)
+		if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_297.False)
 		{
 			Relay_In_134();
 		}
@@ -434,8 +408,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptCon_CompareBool_Bool_298 = this.Analizando;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_298.In(logic_uScriptCon_CompareBool_Bool_298);
-		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_298.False;
-		if (test_0 == true)
+		if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_298.False)
 		{
 			Relay_In_142();
 		}
@@ -447,8 +420,7 @@ public partial class UI : uScriptLogic {
 		this.Analizando = logic_uScriptAct_SetBool_Target_300;
 		// True and False both advance only on the SetFalse output. Whether the follow-on event
 		// fires therefore depends on that output, not on which value was written.
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_300.SetFalse;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_300.SetFalse)
 		{
 			Relay_SendCustomEvent_459();
 		}
@@ -460,8 +432,7 @@ public partial class UI : uScriptLogic {
 		// through 298 pass again.
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_300.False(out logic_uScriptAct_SetBool_Target_300);
 		this.Analizando = logic_uScriptAct_SetBool_Target_300;
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_300.SetFalse;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_300.SetFalse)
 		{
 			Relay_SendCustomEvent_459();
 		}
@@ -471,8 +442,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_302.True(out logic_uScriptAct_SetBool_Target_302);
 		this.Recording = logic_uScriptAct_SetBool_Target_302;
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_302.SetFalse;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_302.SetFalse)
 		{
 			Relay_In_363();
 		}
@@ -482,8 +452,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_302.False(out logic_uScriptAct_SetBool_Target_302);
 		this.Recording = logic_uScriptAct_SetBool_Target_302;
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_302.SetFalse;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_302.SetFalse)
 		{
 			Relay_In_363();
 		}
@@ -518,8 +487,7 @@ public partial class UI : uScriptLogic {
 		local_326_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_313_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_306 = local_326_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_306.Active(logic_veldaNo_SetActive_Target_306, logic_veldaNo_SetActive_ApplyToChildren_306);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_306.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_306.Out)
 		{
 			Relay_In_310();
 		}
@@ -535,8 +503,7 @@ public partial class UI : uScriptLogic {
 		local_326_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_313_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_306 = local_326_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_306.Inactive(logic_veldaNo_SetActive_Target_306, logic_veldaNo_SetActive_ApplyToChildren_306);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_306.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_306.Out)
 		{
 			Relay_In_310();
 		}
@@ -546,8 +513,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_SetVector3_uScriptAct_SetVector3_307.In(logic_uScriptAct_SetVector3_Value_307, out logic_uScriptAct_SetVector3_TargetVector3_307);
 		local_ArchivoActualPosicion_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_307;
-		bool test_0 = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_307.Out;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetVector3_uScriptAct_SetVector3_307.Out)
 		{
 			Relay_Start_0();
 		}
@@ -563,8 +529,7 @@ public partial class UI : uScriptLogic {
 		// may therefore be reached either right here or from the tick relay, depending on when Out
 		// turns true.
 		logic_uScriptAct_Destroy_WaitOneTick_308 = true;
-		bool test_0 = logic_uScriptAct_Destroy_uScriptAct_Destroy_308.Out;
-		if (test_0 == true)
+		if (logic_uScriptAct_Destroy_uScriptAct_Destroy_308.Out)
 		{
 			Relay_In_307();
 		}
@@ -600,8 +565,7 @@ public partial class UI : uScriptLogic {
 		// The clear-and-reset path goes on only when the container has children. With an empty
 		// container, In_308 and In_307 never run, so the stored position is not reset and Start_0
 		// is not reached from this path.
-		bool test_0 = logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_310.ChildrenFound;
-		if (test_0 == true)
+		if (logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_310.ChildrenFound)
 		{
 			Relay_In_308();
 		}
@@ -617,8 +581,7 @@ public partial class UI : uScriptLogic {
 		local_326_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_315_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_312 = local_326_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_312.Active(logic_veldaNo_SetActive_Target_312, logic_veldaNo_SetActive_ApplyToChildren_312);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_312.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_312.Out)
 		{
 			Relay_Active_306();
 		}
@@ -634,8 +597,7 @@ public partial class UI : uScriptLogic {
 		local_326_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_315_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_312 = local_326_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_312.Inactive(logic_veldaNo_SetActive_Target_312, logic_veldaNo_SetActive_ApplyToChildren_312);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_312.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_312.Out)
 		{
 			Relay_Active_306();
 		}
@@ -645,8 +607,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_316.True(out logic_uScriptAct_SetBool_Target_316);
 		this.local_Carpeta_System_Boolean = logic_uScriptAct_SetBool_Target_316;
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_316.SetFalse;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_316.SetFalse)
 		{
 			Relay_Inactive_312();
 		}
@@ -656,8 +617,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_316.False(out logic_uScriptAct_SetBool_Target_316);
 		this.local_Carpeta_System_Boolean = logic_uScriptAct_SetBool_Target_316;
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_316.SetFalse;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_316.SetFalse)
 		{
 			Relay_Inactive_312();
 		}
@@ -673,8 +633,7 @@ public partial class UI : uScriptLogic {
 		this.Analizando = logic_uScriptAct_SetBool_Target_318;
 		// This node advances on the SetTrue output, unlike 300 and 302 which test SetFalse. The
 		// two kinds of node are not interchangeable when rewiring.
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_318.SetTrue;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_318.SetTrue)
 		{
 			Relay_Active_248();
 		}
@@ -684,8 +643,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_318.False(out logic_uScriptAct_SetBool_Target_318);
 		this.Analizando = logic_uScriptAct_SetBool_Target_318;
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_318.SetTrue;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_318.SetTrue)
 		{
 			Relay_Active_248();
 		}
@@ -701,8 +659,7 @@ public partial class UI : uScriptLogic {
 		local_340_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_340_UnityEngine_GameObject);
 		logic_veldaNo_SetActive_Target_320 = local_340_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_320.Active(logic_veldaNo_SetActive_Target_320, logic_veldaNo_SetActive_ApplyToChildren_320);
-		bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_320.Out;
-		if (test_0 == true)
+		if (logic_veldaNo_SetActive_veldaNo_SetActive_320.Out)
 		{
 			Relay_In_329();
 		}

@@ -23,8 +23,7 @@ public partial class UI : uScriptLogic
       // The target array holds exactly one object, so ApplyToChildren_320 alone decides whether
       // children change too.
       logic_veldaNo_SetActive_veldaNo_SetActive_320.Inactive(logic_veldaNo_SetActive_Target_320, logic_veldaNo_SetActive_ApplyToChildren_320);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_320.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_320.Out)
       { 
          Relay_In_329();
       }
@@ -60,8 +59,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_Delay_uScriptAct_Delay_324.In(logic_uScriptAct_Delay_Duration_324, logic_uScriptAct_Delay_SingleFrame_324);
       // Marks this delay as being driven, so the per-frame DrivenDelay poll goes on checking it.
       logic_uScriptAct_Delay_DrivenDelay_324 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_324.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_324.AfterDelay)
       { 
          Relay_Active_320();
       }
@@ -75,8 +73,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_324.Stop(logic_uScriptAct_Delay_Duration_324, logic_uScriptAct_Delay_SingleFrame_324);
       logic_uScriptAct_Delay_DrivenDelay_324 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_324.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_324.AfterDelay)
       { 
          Relay_Active_320();
       }
@@ -102,8 +99,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_325.In(logic_uScriptAct_Delay_Duration_325, logic_uScriptAct_Delay_SingleFrame_325);
       logic_uScriptAct_Delay_DrivenDelay_325 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_325.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_325.AfterDelay)
       { 
          Relay_Active_330();
       }
@@ -113,8 +109,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_325.Stop(logic_uScriptAct_Delay_Duration_325, logic_uScriptAct_Delay_SingleFrame_325);
       logic_uScriptAct_Delay_DrivenDelay_325 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_325.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_325.AfterDelay)
       { 
          Relay_Active_330();
       }
@@ -147,8 +142,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_339_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_326 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_326.Active(logic_veldaNo_SetActive_Target_326, logic_veldaNo_SetActive_ApplyToChildren_326);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_326.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_326.Out)
       { 
          Relay_In_324();
       }
@@ -167,8 +161,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_339_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_326 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_326.Inactive(logic_veldaNo_SetActive_Target_326, logic_veldaNo_SetActive_ApplyToChildren_326);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_326.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_326.Out)
       { 
          Relay_In_324();
       }
@@ -187,8 +180,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_341_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_327 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_327.Active(logic_veldaNo_SetActive_Target_327, logic_veldaNo_SetActive_ApplyToChildren_327);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_327.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_327.Out)
       { 
          Relay_In_332();
       }
@@ -207,8 +199,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_341_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_327 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_327.Inactive(logic_veldaNo_SetActive_Target_327, logic_veldaNo_SetActive_ApplyToChildren_327);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_327.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_327.Out)
       { 
          Relay_In_332();
       }
@@ -222,8 +213,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_328.In(logic_uScriptAct_Delay_Duration_328, logic_uScriptAct_Delay_SingleFrame_328);
       logic_uScriptAct_Delay_DrivenDelay_328 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_328.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_328.AfterDelay)
       { 
          Relay_Inactive_334();
       }
@@ -233,8 +223,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_328.Stop(logic_uScriptAct_Delay_Duration_328, logic_uScriptAct_Delay_SingleFrame_328);
       logic_uScriptAct_Delay_DrivenDelay_328 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_328.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_328.AfterDelay)
       { 
          Relay_Inactive_334();
       }
@@ -256,8 +245,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_329.In(logic_uScriptAct_Delay_Duration_329, logic_uScriptAct_Delay_SingleFrame_329);
       logic_uScriptAct_Delay_DrivenDelay_329 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_329.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_329.AfterDelay)
       { 
          Relay_Inactive_327();
       }
@@ -267,8 +255,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_329.Stop(logic_uScriptAct_Delay_Duration_329, logic_uScriptAct_Delay_SingleFrame_329);
       logic_uScriptAct_Delay_DrivenDelay_329 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_329.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_329.AfterDelay)
       { 
          Relay_Inactive_327();
       }
@@ -296,8 +283,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_338_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_330 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_330.Active(logic_veldaNo_SetActive_Target_330, logic_veldaNo_SetActive_ApplyToChildren_330);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_330.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_330.Out)
       { 
          Relay_In_331();
       }
@@ -313,8 +299,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_338_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_330 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_330.Inactive(logic_veldaNo_SetActive_Target_330, logic_veldaNo_SetActive_ApplyToChildren_330);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_330.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_330.Out)
       { 
          Relay_In_331();
       }
@@ -327,8 +312,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_331.In(logic_uScriptAct_Delay_Duration_331, logic_uScriptAct_Delay_SingleFrame_331);
       logic_uScriptAct_Delay_DrivenDelay_331 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_331.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_331.AfterDelay)
       { 
          Relay_Inactive_326();
       }
@@ -338,8 +322,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_331.Stop(logic_uScriptAct_Delay_Duration_331, logic_uScriptAct_Delay_SingleFrame_331);
       logic_uScriptAct_Delay_DrivenDelay_331 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_331.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_331.AfterDelay)
       { 
          Relay_Inactive_326();
       }
@@ -362,8 +345,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_332.In(logic_uScriptAct_Delay_Duration_332, logic_uScriptAct_Delay_SingleFrame_332);
       logic_uScriptAct_Delay_DrivenDelay_332 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_332.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_332.AfterDelay)
       { 
          Relay_Active_335();
       }
@@ -373,8 +355,7 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_332.Stop(logic_uScriptAct_Delay_Duration_332, logic_uScriptAct_Delay_SingleFrame_332);
       logic_uScriptAct_Delay_DrivenDelay_332 = true;
-      bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_332.AfterDelay;
-      if (test_0 == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_332.AfterDelay)
       { 
          Relay_Active_335();
       }
@@ -402,8 +383,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_337_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_334 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_334.Active(logic_veldaNo_SetActive_Target_334, logic_veldaNo_SetActive_ApplyToChildren_334);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_334.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_334.Out)
       { 
          Relay_In_325();
       }
@@ -422,8 +402,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_337_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_334 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_334.Inactive(logic_veldaNo_SetActive_Target_334, logic_veldaNo_SetActive_ApplyToChildren_334);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_334.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_334.Out)
       { 
          Relay_In_325();
       }
@@ -442,8 +421,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_323_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_335 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_335.Active(logic_veldaNo_SetActive_Target_335, logic_veldaNo_SetActive_ApplyToChildren_335);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_335.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_335.Out)
       { 
          Relay_False_321();
       }
@@ -459,8 +437,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_323_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_335 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_335.Inactive(logic_veldaNo_SetActive_Target_335, logic_veldaNo_SetActive_ApplyToChildren_335);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_335.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_335.Out)
       { 
          Relay_False_321();
       }
@@ -481,8 +458,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_333_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_336 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_336.Active(logic_veldaNo_SetActive_Target_336, logic_veldaNo_SetActive_ApplyToChildren_336);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_336.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_336.Out)
       { 
          Relay_In_328();
       }
@@ -498,8 +474,7 @@ public partial class UI : uScriptLogic
       tmp0_.Add(local_333_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_336 = tmp0_.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_336.Inactive(logic_veldaNo_SetActive_Target_336, logic_veldaNo_SetActive_ApplyToChildren_336);
-      bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_336.Out;
-      if (test_0 == true)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_336.Out)
       { 
          Relay_In_328();
       }
@@ -530,8 +505,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_GetPreferenceKeyFloat_KeyName_345 = local_381_System_String;
       logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_345.In(logic_uScriptAct_GetPreferenceKeyFloat_KeyName_345, logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_345, out logic_uScriptAct_GetPreferenceKeyFloat_Value_345);
       TiempoReproduccionPsicofonia = logic_uScriptAct_GetPreferenceKeyFloat_Value_345;
-      bool test_0 = logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_345.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_345.Out)
       { 
          Relay_In_379();
       }
@@ -547,8 +521,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_TrimString_trimChars_348 = property_persistentDataPath_Detox_ScriptEditor_Parameter_persistentDataPath_349_Get_Refresh();
       logic_uScriptAct_TrimString_uScriptAct_TrimString_348.In(logic_uScriptAct_TrimString_Target_348, logic_uScriptAct_TrimString_trimType_348, logic_uScriptAct_TrimString_trimChars_348, out logic_uScriptAct_TrimString_Result_348);
       local_350_System_String = logic_uScriptAct_TrimString_Result_348;
-      bool test_0 = logic_uScriptAct_TrimString_uScriptAct_TrimString_348.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_TrimString_uScriptAct_TrimString_348.Out)
       { 
          Relay_In_351();
       }
@@ -564,8 +537,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_TrimString_trimChars_351 = local_352_System_String;
       logic_uScriptAct_TrimString_uScriptAct_TrimString_351.In(logic_uScriptAct_TrimString_Target_351, logic_uScriptAct_TrimString_trimType_351, logic_uScriptAct_TrimString_trimChars_351, out logic_uScriptAct_TrimString_Result_351);
       NombreArchivoSeleccionado = logic_uScriptAct_TrimString_Result_351;
-      bool test_0 = logic_uScriptAct_TrimString_uScriptAct_TrimString_351.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_TrimString_uScriptAct_TrimString_351.Out)
       { 
          Relay_In_383();
       }
@@ -589,8 +561,7 @@ public partial class UI : uScriptLogic
       logic_uScriptCon_CompareString_A_355 = local_356_System_String;
       logic_uScriptCon_CompareString_B_355 = local_357_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_355.In(logic_uScriptCon_CompareString_A_355, logic_uScriptCon_CompareString_B_355);
-      bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_355.Same;
-      if (test_0 == true)
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_355.Same)
       { 
          Relay_In_348();
       }
@@ -611,8 +582,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_SetPreferenceKeyFloat_KeyName_361 = local_375_System_String;
       logic_uScriptAct_SetPreferenceKeyFloat_Value_361 = local_367_System_Single;
       logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_361.In(logic_uScriptAct_SetPreferenceKeyFloat_KeyName_361, logic_uScriptAct_SetPreferenceKeyFloat_Value_361);
-      bool test_0 = logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_361.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_SetPreferenceKeyFloat_uScriptAct_SetPreferenceKeyFloat_361.Out)
       { 
          Relay_In_368();
       }
@@ -627,8 +597,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_SetRandomFloat_Max_362 = local_390_System_Single;
       logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_362.In(logic_uScriptAct_SetRandomFloat_Min_362, logic_uScriptAct_SetRandomFloat_Max_362, out logic_uScriptAct_SetRandomFloat_TargetFloat_362);
       local_367_System_Single = logic_uScriptAct_SetRandomFloat_TargetFloat_362;
-      bool test_0 = logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_362.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_362.Out)
       { 
          Relay_In_373();
       }
@@ -644,8 +613,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_SubtractFloat_B_363 = TiempoRestante;
       logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_363.In(logic_uScriptAct_SubtractFloat_A_363, logic_uScriptAct_SubtractFloat_B_363, out logic_uScriptAct_SubtractFloat_FloatResult_363, out logic_uScriptAct_SubtractFloat_IntResult_363);
       local_366_System_Single = logic_uScriptAct_SubtractFloat_FloatResult_363;
-      bool test_0 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_363.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_363.Out)
       { 
          Relay_In_389();
       }
@@ -665,8 +633,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_Concatenate_B_368 = tmp1_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_368.In(logic_uScriptAct_Concatenate_A_368, logic_uScriptAct_Concatenate_B_368, logic_uScriptAct_Concatenate_Separator_368, out logic_uScriptAct_Concatenate_Result_368);
       local_371_System_String = logic_uScriptAct_Concatenate_Result_368;
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_368.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_368.Out)
       { 
          Relay_In_377();
       }
@@ -686,8 +653,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_Concatenate_B_373 = tmp1_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_373.In(logic_uScriptAct_Concatenate_A_373, logic_uScriptAct_Concatenate_B_373, logic_uScriptAct_Concatenate_Separator_373, out logic_uScriptAct_Concatenate_Result_373);
       local_375_System_String = logic_uScriptAct_Concatenate_Result_373;
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_373.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_373.Out)
       { 
          Relay_In_361();
       }
@@ -701,8 +667,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_SetPreferenceKeyInt_KeyName_376 = local_371_System_String;
       logic_uScriptAct_SetPreferenceKeyInt_Value_376 = local_378_System_Int32;
       logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_376.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_376, logic_uScriptAct_SetPreferenceKeyInt_Value_376);
-      bool test_0 = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_376.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_376.Out)
       { 
          Relay_In_170();
       }
@@ -717,8 +682,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_SetRandomInt_Max_377 = NumeroPsicofonias;
       logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_377.In(logic_uScriptAct_SetRandomInt_Min_377, logic_uScriptAct_SetRandomInt_Max_377, out logic_uScriptAct_SetRandomInt_TargetInt_377);
       local_378_System_Int32 = logic_uScriptAct_SetRandomInt_TargetInt_377;
-      bool test_0 = logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_377.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_377.Out)
       { 
          Relay_In_376();
       }
@@ -738,8 +702,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_Concatenate_B_379 = tmp1_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_379.In(logic_uScriptAct_Concatenate_A_379, logic_uScriptAct_Concatenate_B_379, logic_uScriptAct_Concatenate_Separator_379, out logic_uScriptAct_Concatenate_Result_379);
       local_385_System_String = logic_uScriptAct_Concatenate_Result_379;
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_379.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_379.Out)
       { 
          Relay_In_387();
       }
@@ -759,8 +722,7 @@ public partial class UI : uScriptLogic
       logic_uScriptAct_Concatenate_B_383 = tmp1_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_383.In(logic_uScriptAct_Concatenate_A_383, logic_uScriptAct_Concatenate_B_383, logic_uScriptAct_Concatenate_Separator_383, out logic_uScriptAct_Concatenate_Result_383);
       local_381_System_String = logic_uScriptAct_Concatenate_Result_383;
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_383.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_383.Out)
       { 
          Relay_In_345();
       }

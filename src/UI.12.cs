@@ -14,8 +14,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_387.In(this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_387, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_387, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_387);
         // IndexPsicofonia is stored even when Out is false. Only the delay start depends on Out.
         this.IndexPsicofonia = this.logic_uScriptAct_GetPreferenceKeyInt_Value_387;
-        bool test = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_387.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_387.Out)
         {
             this.Relay_In_393();
         }
@@ -26,8 +25,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_SubtractFloat_A_389 = this.local_366_System_Single;
         this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_389.In(this.logic_uScriptAct_SubtractFloat_A_389, this.logic_uScriptAct_SubtractFloat_B_389, out this.logic_uScriptAct_SubtractFloat_FloatResult_389, out this.logic_uScriptAct_SubtractFloat_IntResult_389);
         this.local_390_System_Single = this.logic_uScriptAct_SubtractFloat_FloatResult_389;
-        bool test = this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_389.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_389.Out)
         {
             this.Relay_In_362();
         }
@@ -48,8 +46,7 @@ public partial class UI : uScriptLogic
         // Setting DrivenDelay to true keeps Relay_DrivenDelay_393 polling the node until the wait
         // ends.
         this.logic_uScriptAct_Delay_DrivenDelay_393 = true;
-        bool test = this.logic_uScriptAct_Delay_uScriptAct_Delay_393.AfterDelay;
-        if( test == true )
+        if( this.logic_uScriptAct_Delay_uScriptAct_Delay_393.AfterDelay)
         {
             this.Relay_AtIndex_395();
         }
@@ -62,8 +59,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_Delay_Duration_393 = this.TiempoReproduccionPsicofonia;
         this.logic_uScriptAct_Delay_uScriptAct_Delay_393.Stop(this.logic_uScriptAct_Delay_Duration_393, this.logic_uScriptAct_Delay_SingleFrame_393);
         this.logic_uScriptAct_Delay_DrivenDelay_393 = true;
-        bool test = this.logic_uScriptAct_Delay_uScriptAct_Delay_393.AfterDelay;
-        if( test == true )
+        if( this.logic_uScriptAct_Delay_uScriptAct_Delay_393.AfterDelay)
         {
             this.Relay_AtIndex_395();
         }
@@ -102,8 +98,7 @@ public partial class UI : uScriptLogic
         }
         // Playback starts only when the list node reports success. Whether an out-of-range index
         // gives Out false or something else is up to the node.
-        bool test = this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Out)
         {
             this.Relay_Play_399();
         }
@@ -121,8 +116,7 @@ public partial class UI : uScriptLogic
         {
             this.local_397_UnityEngine_GameObject_previous = this.local_397_UnityEngine_GameObject;
         }
-        bool test = this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Out)
         {
             this.Relay_Play_399();
         }
@@ -140,8 +134,7 @@ public partial class UI : uScriptLogic
         {
             this.local_397_UnityEngine_GameObject_previous = this.local_397_UnityEngine_GameObject;
         }
-        bool test = this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Out)
         {
             this.Relay_Play_399();
         }
@@ -159,8 +152,7 @@ public partial class UI : uScriptLogic
         {
             this.local_397_UnityEngine_GameObject_previous = this.local_397_UnityEngine_GameObject;
         }
-        bool test = this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Out)
         {
             this.Relay_Play_399();
         }
@@ -212,8 +204,7 @@ public partial class UI : uScriptLogic
         // An incoming custom event whose name matches local_402 cancels the pending delay first
         // and then the audio. Cancelling in this order keeps a still-running delay from starting a
         // clip after the stop.
-        bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_404.Same;
-        if( test == true )
+        if( this.logic_uScriptCon_CompareString_uScriptCon_CompareString_404.Same)
         {
             this.Relay_Stop_393();
             this.Relay_Stop_399();
@@ -235,8 +226,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_SetString_Value_408 = this.local_NombreArchivoGuardado_System_String;
         this.logic_uScriptAct_SetString_uScriptAct_SetString_408.In(this.logic_uScriptAct_SetString_Value_408, this.logic_uScriptAct_SetString_ToUpperCase_408, this.logic_uScriptAct_SetString_ToLowerCase_408, this.logic_uScriptAct_SetString_TrimWhitespace_408, out this.logic_uScriptAct_SetString_Target_408);
         this.NombreArchivoSeleccionado = this.logic_uScriptAct_SetString_Target_408;
-        bool test = this.logic_uScriptAct_SetString_uScriptAct_SetString_408.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_SetString_uScriptAct_SetString_408.Out)
         {
             this.Relay_In_432();
         }
@@ -249,8 +239,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_ConvertVariable_Target_411 = this.property_systemLanguage_Detox_ScriptEditor_Parameter_systemLanguage_410_Get_Refresh();
         this.logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_411.In(this.logic_uScriptAct_ConvertVariable_Target_411, out this.logic_uScriptAct_ConvertVariable_IntValue_411, out this.logic_uScriptAct_ConvertVariable_Int64Value_411, out this.logic_uScriptAct_ConvertVariable_FloatValue_411, out this.logic_uScriptAct_ConvertVariable_StringValue_411, out this.logic_uScriptAct_ConvertVariable_BooleanValue_411, out this.logic_uScriptAct_ConvertVariable_Vector3Value_411, this.logic_uScriptAct_ConvertVariable_FloatGroupSeparator_411);
         this.local_Idioma_System_String = this.logic_uScriptAct_ConvertVariable_StringValue_411;
-        bool test = this.logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_411.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_411.Out)
         {
             this.Relay_In_413();
         }
@@ -263,8 +252,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptCon_CompareString_uScriptCon_CompareString_413.In(this.logic_uScriptCon_CompareString_A_413, this.logic_uScriptCon_CompareString_B_413);
         // This fires on Different, so Relay_In_419 is reached only when the language is not the
         // one in local_414.
-        bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_413.Different;
-        if( test == true )
+        if( this.logic_uScriptCon_CompareString_uScriptCon_CompareString_413.Different)
         {
             this.Relay_In_419();
         }
@@ -290,8 +278,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptCon_CompareString_uScriptCon_CompareString_419.In(this.logic_uScriptCon_CompareString_A_419, this.logic_uScriptCon_CompareString_B_419);
         // The recording list is taken from local_423's children only when the language also equals
         // local_418. For any other language the list is left as it was.
-        bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_419.Same;
-        if( test == true )
+        if( this.logic_uScriptCon_CompareString_uScriptCon_CompareString_419.Same)
         {
             this.Relay_In_421();
         }
@@ -316,8 +303,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_425.In(this.logic_uScriptCon_CompareBool_Bool_425);
         // The flow continues only on the False output, so nothing happens while local_Carpeta is
         // true.
-        bool test = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_425.False;
-        if( test == true )
+        if( this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_425.False)
         {
             this.Relay_In_140();
         }
@@ -329,8 +315,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptCon_CompareString_B_427 = this.local_429_System_String;
         this.logic_uScriptCon_CompareString_uScriptCon_CompareString_427.In(this.logic_uScriptCon_CompareString_A_427, this.logic_uScriptCon_CompareString_B_427);
         // The sound plays only when the component text differs from local_429.
-        bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_427.Different;
-        if( test == true )
+        if( this.logic_uScriptCon_CompareString_uScriptCon_CompareString_427.Different)
         {
             this.Relay_Play_40();
         }
@@ -358,8 +343,7 @@ public partial class UI : uScriptLogic
         // The combined string is used as the search pattern for GetFiles, so wildcards in either
         // part take effect there.
         this.local_435_System_String = this.logic_uScriptAct_Concatenate_Result_432;
-        bool test = this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_432.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_432.Out)
         {
             this.Relay_GetFiles_430();
         }
@@ -383,8 +367,7 @@ public partial class UI : uScriptLogic
         // whatever the file system returns.
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.First(this.logic_uScriptAct_AccessListString_StringList_439, this.logic_uScriptAct_AccessListString_Index_439, out this.logic_uScriptAct_AccessListString_Value_439);
         this.local_436_System_String = this.logic_uScriptAct_AccessListString_Value_439;
-        bool test = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out)
         {
             this.Relay_GetCreationTime_437();
         }
@@ -395,8 +378,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >((System.String[])this.local_438_System_StringArray).ToArray();
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Last(this.logic_uScriptAct_AccessListString_StringList_439, this.logic_uScriptAct_AccessListString_Index_439, out this.logic_uScriptAct_AccessListString_Value_439);
         this.local_436_System_String = this.logic_uScriptAct_AccessListString_Value_439;
-        bool test = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out)
         {
             this.Relay_GetCreationTime_437();
         }
@@ -407,8 +389,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >((System.String[])this.local_438_System_StringArray).ToArray();
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Random(this.logic_uScriptAct_AccessListString_StringList_439, this.logic_uScriptAct_AccessListString_Index_439, out this.logic_uScriptAct_AccessListString_Value_439);
         this.local_436_System_String = this.logic_uScriptAct_AccessListString_Value_439;
-        bool test = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out)
         {
             this.Relay_GetCreationTime_437();
         }
@@ -419,8 +400,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >((System.String[])this.local_438_System_StringArray).ToArray();
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.AtIndex(this.logic_uScriptAct_AccessListString_StringList_439, this.logic_uScriptAct_AccessListString_Index_439, out this.logic_uScriptAct_AccessListString_Value_439);
         this.local_436_System_String = this.logic_uScriptAct_AccessListString_Value_439;
-        bool test = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out)
         {
             this.Relay_GetCreationTime_437();
         }
@@ -453,8 +433,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_447.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_447, this.logic_uScriptAct_SendCustomEvent_sendGroup_447, this.logic_uScriptAct_SendCustomEvent_EventSender_447);
         // The follow-up step runs only after a successful send. Listeners that react to the event
         // run before Relay_In_193.
-        bool test = this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_447.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_447.Out)
         {
             this.Relay_In_193();
         }
@@ -465,8 +444,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_SendCustomEvent_EventName_449 = this.local_448_System_String;
         this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_449.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_449, this.logic_uScriptAct_SendCustomEvent_sendGroup_449, this.logic_uScriptAct_SendCustomEvent_EventSender_449);
         // As above, Relay_False_136 follows the send only on success.
-        bool test = this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_449.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_449.Out)
         {
             this.Relay_False_136();
         }
@@ -493,8 +471,7 @@ public partial class UI : uScriptLogic
         // Several menus can receive the same broadcast. Quitting happens only when CurrentGO
         // matches local_456 under the node's tag, name and null options.
         this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_453.In(this.logic_uScriptCon_CompareGameObjects_A_453, this.logic_uScriptCon_CompareGameObjects_B_453, this.logic_uScriptCon_CompareGameObjects_CompareByTag_453, this.logic_uScriptCon_CompareGameObjects_CompareByName_453, this.logic_uScriptCon_CompareGameObjects_ReportNull_453);
-        bool test = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_453.Same;
-        if( test == true )
+        if( this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_453.Same)
         {
             this.Relay_In_458();
         }
@@ -505,8 +482,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptCon_CompareString_A_454 = this.local_455_System_String;
         this.logic_uScriptCon_CompareString_B_454 = this.local_457_System_String;
         this.logic_uScriptCon_CompareString_uScriptCon_CompareString_454.In(this.logic_uScriptCon_CompareString_A_454, this.logic_uScriptCon_CompareString_B_454);
-        bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_454.Same;
-        if( test == true )
+        if( this.logic_uScriptCon_CompareString_uScriptCon_CompareString_454.Same)
         {
             this.Relay_In_453();
         }
@@ -543,8 +519,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptAct_SendCustomEvent_EventName_463 = this.local_464_System_String;
         this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_463.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_463, this.logic_uScriptAct_SendCustomEvent_sendGroup_463, this.logic_uScriptAct_SendCustomEvent_EventSender_463);
         // As above, Relay_In_145 follows the send only on success.
-        bool test = this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_463.Out;
-        if( test == true )
+        if( this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_463.Out)
         {
             this.Relay_In_145();
         }
@@ -571,8 +546,7 @@ public partial class UI : uScriptLogic
         // The same guard as Relay_In_453: only the graph whose CurrentGO matches local_982 opens
         // the page.
         this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_985.In(this.logic_uScriptCon_CompareGameObjects_A_985, this.logic_uScriptCon_CompareGameObjects_B_985, this.logic_uScriptCon_CompareGameObjects_CompareByTag_985, this.logic_uScriptCon_CompareGameObjects_CompareByName_985, this.logic_uScriptCon_CompareGameObjects_ReportNull_985);
-        bool test = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_985.Same;
-        if( test == true )
+        if( this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_985.Same)
         {
             this.Relay_In_995();
         }
@@ -583,8 +557,7 @@ public partial class UI : uScriptLogic
         this.logic_uScriptCon_CompareString_A_986 = this.local_984_System_String;
         this.logic_uScriptCon_CompareString_B_986 = this.local_983_System_String;
         this.logic_uScriptCon_CompareString_uScriptCon_CompareString_986.In(this.logic_uScriptCon_CompareString_A_986, this.logic_uScriptCon_CompareString_B_986);
-        bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_986.Same;
-        if( test == true )
+        if( this.logic_uScriptCon_CompareString_uScriptCon_CompareString_986.Same)
         {
             this.Relay_In_985();
         }

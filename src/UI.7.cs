@@ -46,8 +46,7 @@ public partial class UI : uScriptLogic
         // Start hides all six panels together. The flow only continues to Relay_First_2 after the
         // SetActive node reports Out.
         logic_veldaNo_SetActive_veldaNo_SetActive_46.Inactive(logic_veldaNo_SetActive_Target_46, logic_veldaNo_SetActive_ApplyToChildren_46);
-        bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_46.Out;
-        if (test_0 == true)
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_46.Out)
         {
             Relay_First_2();
         }
@@ -72,8 +71,7 @@ public partial class UI : uScriptLogic
         logic_uScriptCon_CompareString_uScriptCon_CompareString_51.In(logic_uScriptCon_CompareString_A_51, logic_uScriptCon_CompareString_B_51);
         // The flow continues only on an exact match between the event name and the expected name.
         // Other events are ignored here.
-        bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_51.Same;
-        if (test_0 == true)
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_51.Same)
         {
             Relay_In_144();
         }
@@ -99,8 +97,7 @@ public partial class UI : uScriptLogic
         // Showing and hiding this panel both lead to the same next step. The panel state does not
         // change which panel is handled next.
         logic_veldaNo_SetActive_veldaNo_SetActive_56.Active(logic_veldaNo_SetActive_Target_56, logic_veldaNo_SetActive_ApplyToChildren_56);
-        bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_56.Out;
-        if (test_0 == true)
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_56.Out)
         {
             Relay_Inactive_58();
         }
@@ -117,8 +114,7 @@ public partial class UI : uScriptLogic
         local_65_UnityEngine_GameObject_uScriptAct_CreateList_Item_new_var.Add(local_57_UnityEngine_GameObject);
         logic_veldaNo_SetActive_Target_56 = local_65_UnityEngine_GameObject_uScriptAct_CreateList_Item_new_var.ToArray();
         logic_veldaNo_SetActive_veldaNo_SetActive_56.Inactive(logic_veldaNo_SetActive_Target_56, logic_veldaNo_SetActive_ApplyToChildren_56);
-        bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_56.Out;
-        if (test_0 == true)
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_56.Out)
         {
             Relay_Inactive_58();
         }
@@ -137,8 +133,7 @@ public partial class UI : uScriptLogic
         // Either state of this panel leads on to reading the saved files, so the list is rebuilt
         // whenever the panel is toggled.
         logic_veldaNo_SetActive_veldaNo_SetActive_58.Active(logic_veldaNo_SetActive_Target_58, logic_veldaNo_SetActive_ApplyToChildren_58);
-        bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_58.Out;
-        if (test_0 == true)
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_58.Out)
         {
             Relay_GetFiles_461();
         }
@@ -155,8 +150,7 @@ public partial class UI : uScriptLogic
         local_67_UnityEngine_GameObject_uScriptAct_CreateList_Item_new_var.Add(local_59_UnityEngine_GameObject);
         logic_veldaNo_SetActive_Target_58 = local_67_UnityEngine_GameObject_uScriptAct_CreateList_Item_new_var.ToArray();
         logic_veldaNo_SetActive_veldaNo_SetActive_58.Inactive(logic_veldaNo_SetActive_Target_58, logic_veldaNo_SetActive_ApplyToChildren_58);
-        bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_58.Out;
-        if (test_0 == true)
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_58.Out)
         {
             Relay_GetFiles_461();
         }
@@ -174,8 +168,7 @@ public partial class UI : uScriptLogic
         logic_veldaNo_SetActive_Target_62 = local_100_UnityEngine_GameObject_uScriptAct_CreateList_Item_new_var.ToArray();
         // Either state of this panel leads on to clearing the list holder's children.
         logic_veldaNo_SetActive_veldaNo_SetActive_62.Active(logic_veldaNo_SetActive_Target_62, logic_veldaNo_SetActive_ApplyToChildren_62);
-        bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_62.Out;
-        if (test_0 == true)
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_62.Out)
         {
             Relay_In_93();
         }
@@ -192,8 +185,7 @@ public partial class UI : uScriptLogic
         local_100_UnityEngine_GameObject_uScriptAct_CreateList_Item_new_var.Add(local_60_UnityEngine_GameObject);
         logic_veldaNo_SetActive_Target_62 = local_100_UnityEngine_GameObject_uScriptAct_CreateList_Item_new_var.ToArray();
         logic_veldaNo_SetActive_veldaNo_SetActive_62.Inactive(logic_veldaNo_SetActive_Target_62, logic_veldaNo_SetActive_ApplyToChildren_62);
-        bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_62.Out;
-        if (test_0 == true)
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_62.Out)
         {
             Relay_In_93();
         }
@@ -212,8 +204,7 @@ public partial class UI : uScriptLogic
         // This panel is toggled before the one handled in Relay_Active_62, so both change together
         // before the list is cleared.
         logic_veldaNo_SetActive_veldaNo_SetActive_63.Active(logic_veldaNo_SetActive_Target_63, logic_veldaNo_SetActive_ApplyToChildren_63);
-        bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_63.Out;
-        if (test_0 == true)
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_63.Out)
         {
             Relay_Active_62();
         }
@@ -230,8 +221,7 @@ public partial class UI : uScriptLogic
         local_103_UnityEngine_GameObject_uScriptAct_CreateList_Item_new_var.Add(local_61_UnityEngine_GameObject);
         logic_veldaNo_SetActive_Target_63 = local_103_UnityEngine_GameObject_uScriptAct_CreateList_Item_new_var.ToArray();
         logic_veldaNo_SetActive_veldaNo_SetActive_63.Inactive(logic_veldaNo_SetActive_Target_63, logic_veldaNo_SetActive_ApplyToChildren_63);
-        bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_63.Out;
-        if (test_0 == true)
+        if (logic_veldaNo_SetActive_veldaNo_SetActive_63.Out)
         {
             Relay_Active_62();
         }
@@ -250,8 +240,7 @@ public partial class UI : uScriptLogic
         // Setting the field alone does not move the object. The refresh applies the value to the
         // transform.
         property_localPosition_Detox_ScriptEditor_Parameter_localPosition_84_Set_Refresh();
-        bool test_0 = logic_uScriptAct_AddVector3_uScriptAct_AddVector3_64.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_AddVector3_uScriptAct_AddVector3_64.Out)
         {
             Relay_In_44();
         }
@@ -273,8 +262,7 @@ public partial class UI : uScriptLogic
         // The sum is stored back, so the offset accumulates across entries until Relay_In_97
         // resets it.
         local_ArchivoActualPosicion_UnityEngine_Vector3 = logic_uScriptAct_AddVector3_Result_65;
-        bool test_0 = logic_uScriptAct_AddVector3_uScriptAct_AddVector3_65.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_AddVector3_uScriptAct_AddVector3_65.Out)
         {
             Relay_In_64();
         }
@@ -286,8 +274,7 @@ public partial class UI : uScriptLogic
         // Only the full date string is used. The day, month and year outputs are discarded.
         logic_uScriptAct_GetSystemDate_uScriptAct_GetSystemDate_68.In(out logic_uScriptAct_GetSystemDate_FullDate_68, out logic_uScriptAct_GetSystemDate_Day_68, out logic_uScriptAct_GetSystemDate_DayOfMonth_68, out logic_uScriptAct_GetSystemDate_Month_68, out logic_uScriptAct_GetSystemDate_Year_68);
         Date = logic_uScriptAct_GetSystemDate_FullDate_68;
-        bool test_0 = logic_uScriptAct_GetSystemDate_uScriptAct_GetSystemDate_68.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_GetSystemDate_uScriptAct_GetSystemDate_68.Out)
         {
             Relay_In_72();
         }
@@ -301,8 +288,7 @@ public partial class UI : uScriptLogic
         logic_uScriptAct_ReplaceCharacters_Target_72 = Date;
         logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_72.In(logic_uScriptAct_ReplaceCharacters_Target_72, logic_uScriptAct_ReplaceCharacters_OldChars_72, logic_uScriptAct_ReplaceCharacters_NewChars_72, out logic_uScriptAct_ReplaceCharacters_Result_72);
         Date = logic_uScriptAct_ReplaceCharacters_Result_72;
-        bool test_0 = logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_72.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_72.Out)
         {
             Relay_In_74();
         }
@@ -315,8 +301,7 @@ public partial class UI : uScriptLogic
         // The time is read after the date is cleaned. The name is built from the date and time
         // read in this chain.
         Time = logic_uScriptAct_GetSystemTime_FullTime_74;
-        bool test_0 = logic_uScriptAct_GetSystemTime_uScriptAct_GetSystemTime_74.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_GetSystemTime_uScriptAct_GetSystemTime_74.Out)
         {
             Relay_In_76();
         }
@@ -329,8 +314,7 @@ public partial class UI : uScriptLogic
         // The time gets its own replacement settings, separate from the date's.
         logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_76.In(logic_uScriptAct_ReplaceCharacters_Target_76, logic_uScriptAct_ReplaceCharacters_OldChars_76, logic_uScriptAct_ReplaceCharacters_NewChars_76, out logic_uScriptAct_ReplaceCharacters_Result_76);
         Time = logic_uScriptAct_ReplaceCharacters_Result_76;
-        bool test_0 = logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_76.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_76.Out)
         {
             Relay_In_78();
         }
@@ -349,8 +333,7 @@ public partial class UI : uScriptLogic
         // stored before silence trimming so the later steps can use it.
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_78.In(logic_uScriptAct_Concatenate_A_78, logic_uScriptAct_Concatenate_B_78, logic_uScriptAct_Concatenate_Separator_78, out logic_uScriptAct_Concatenate_Result_78);
         local_NombreArchivoGuardado_System_String = logic_uScriptAct_Concatenate_Result_78;
-        bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_78.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_78.Out)
         {
             Relay_TrimSilence_344();
         }
@@ -382,8 +365,7 @@ public partial class UI : uScriptLogic
         logic_uScriptAct_GetTransform_Target_88 = local_83_UnityEngine_GameObject;
         logic_uScriptAct_GetTransform_uScriptAct_GetTransform_88.In(logic_uScriptAct_GetTransform_Target_88, out logic_uScriptAct_GetTransform_targetTransform_88);
         local_90_UnityEngine_Transform = logic_uScriptAct_GetTransform_targetTransform_88;
-        bool test_0 = logic_uScriptAct_GetTransform_uScriptAct_GetTransform_88.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_GetTransform_uScriptAct_GetTransform_88.Out)
         {
             Relay_SetParent_87();
         }
@@ -424,8 +406,7 @@ public partial class UI : uScriptLogic
         local_94_UnityEngine_GameObjectArray = logic_uScriptAct_GetAllChildren_Children_93;
         // ChildrenFound is false when the list holder is empty. In that case nothing is destroyed,
         // the position is not reset and the refresh event is not sent.
-        bool test_0 = logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_93.ChildrenFound;
-        if (test_0 == true)
+        if (logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_93.ChildrenFound)
         {
             Relay_In_95();
         }
@@ -443,8 +424,7 @@ public partial class UI : uScriptLogic
         // The flag is set after In so that Relay_WaitOneTick_95 keeps being polled. That lets the
         // destroy finish on a later tick when Out is not yet true here.
         logic_uScriptAct_Destroy_WaitOneTick_95 = true;
-        bool test_0 = logic_uScriptAct_Destroy_uScriptAct_Destroy_95.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_Destroy_uScriptAct_Destroy_95.Out)
         {
             // If Out is already true on the first call, the reset runs from here without waiting
             // for the tick path.
@@ -476,8 +456,7 @@ public partial class UI : uScriptLogic
         // The next-entry position goes back to its base value. The next listing then starts at the
         // first slot instead of continuing below the entries just removed.
         local_ArchivoActualPosicion_UnityEngine_Vector3 = logic_uScriptAct_SetVector3_TargetVector3_97;
-        bool test_0 = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_97.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_SetVector3_uScriptAct_SetVector3_97.Out)
         {
             // The custom event is sent only after the old entries are cleared and the position is
             // reset, so listeners rebuild onto an empty list.
@@ -511,8 +490,7 @@ public partial class UI : uScriptLogic
         // The tag, name and null-report flags decide what counts as the same object. Only a match
         // continues to Relay_In_297.
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_99.In(logic_uScriptCon_CompareGameObjects_A_99, logic_uScriptCon_CompareGameObjects_B_99, logic_uScriptCon_CompareGameObjects_CompareByTag_99, logic_uScriptCon_CompareGameObjects_CompareByName_99, logic_uScriptCon_CompareGameObjects_ReportNull_99);
-        bool test_0 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_99.Same;
-        if (test_0 == true)
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_99.Same)
         {
             Relay_In_297();
         }
@@ -530,8 +508,7 @@ public partial class UI : uScriptLogic
         logic_uScriptCon_CompareString_A_103 = local_104_System_String;
         logic_uScriptCon_CompareString_B_103 = local_102_System_String;
         logic_uScriptCon_CompareString_uScriptCon_CompareString_103.In(logic_uScriptCon_CompareString_A_103, logic_uScriptCon_CompareString_B_103);
-        bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_103.Same;
-        if (test_0 == true)
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_103.Same)
         {
             Relay_In_99();
         }
@@ -549,8 +526,7 @@ public partial class UI : uScriptLogic
         logic_uScriptCon_CompareString_A_113 = local_112_System_String;
         logic_uScriptCon_CompareString_B_113 = local_109_System_String;
         logic_uScriptCon_CompareString_uScriptCon_CompareString_113.In(logic_uScriptCon_CompareString_A_113, logic_uScriptCon_CompareString_B_113);
-        bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_113.Same;
-        if (test_0 == true)
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_113.Same)
         {
             Relay_In_114();
         }
@@ -572,8 +548,7 @@ public partial class UI : uScriptLogic
         logic_uScriptCon_IsChild_uScriptCon_IsChild_114.In(logic_uScriptCon_IsChild_Child_114, logic_uScriptCon_IsChild_Parent_114);
         // The selection is only checked against the screen rectangle when the current object sits
         // under the expected parent.
-        bool test_0 = logic_uScriptCon_IsChild_uScriptCon_IsChild_114.IsChild;
-        if (test_0 == true)
+        if (logic_uScriptCon_IsChild_uScriptCon_IsChild_114.IsChild)
         {
             Relay_RectangleContainsScreenPoint_208();
         }
@@ -590,8 +565,7 @@ public partial class UI : uScriptLogic
         logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_116.In(logic_uScriptAct_GetGameObjectName_gameObject_116, out logic_uScriptAct_GetGameObjectName_name_116);
         // The selected entry's object name is taken as the file name.
         NombreArchivoSeleccionado = logic_uScriptAct_GetGameObjectName_name_116;
-        bool test_0 = logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_116.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_116.Out)
         {
             Relay_In_119();
         }
@@ -605,8 +579,7 @@ public partial class UI : uScriptLogic
         // a separate variable, so the stored selection is kept unchanged.
         logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_119.In(logic_uScriptAct_ReplaceCharacters_Target_119, logic_uScriptAct_ReplaceCharacters_OldChars_119, logic_uScriptAct_ReplaceCharacters_NewChars_119, out logic_uScriptAct_ReplaceCharacters_Result_119);
         local_128_System_String = logic_uScriptAct_ReplaceCharacters_Result_119;
-        bool test_0 = logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_119.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_ReplaceCharacters_uScriptAct_ReplaceCharacters_119.Out)
         {
             Relay_In_126();
         }
@@ -628,8 +601,7 @@ public partial class UI : uScriptLogic
         // OutFinished, not by the error being empty.
         Error = logic_veldaNo_WebAudioClip_Error_121;
         property_clip_Detox_ScriptEditor_Parameter_clip_124_Set_Refresh();
-        bool test_0 = logic_veldaNo_WebAudioClip_veldaNo_WebAudioClip_121.OutFinished;
-        if (test_0 == true)
+        if (logic_veldaNo_WebAudioClip_veldaNo_WebAudioClip_121.OutFinished)
         {
             // Playback starts only once the download reports finished. An unfinished clip is never
             // handed to the audio source from this path.
@@ -678,8 +650,7 @@ public partial class UI : uScriptLogic
         // is the one played.
         logic_uScriptAct_PlayAudioSource_audioClip_122 = property_clip_Detox_ScriptEditor_Parameter_clip_124_Get_Refresh();
         logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_122.Play(logic_uScriptAct_PlayAudioSource_target_122, logic_uScriptAct_PlayAudioSource_audioClip_122);
-        bool test_0 = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_122.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_122.Out)
         {
             Relay_In_221();
         }
@@ -698,8 +669,7 @@ public partial class UI : uScriptLogic
         logic_uScriptAct_PlayAudioSource_audioClip_122 = property_clip_Detox_ScriptEditor_Parameter_clip_124_Get_Refresh();
         // Stop uses the same target and clip as Play and continues to the same next step.
         logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_122.Stop(logic_uScriptAct_PlayAudioSource_target_122, logic_uScriptAct_PlayAudioSource_audioClip_122);
-        bool test_0 = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_122.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_122.Out)
         {
             Relay_In_221();
         }

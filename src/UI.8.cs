@@ -22,8 +22,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_126.In(logic_uScriptAct_Concatenate_A_126, logic_uScriptAct_Concatenate_B_126, logic_uScriptAct_Concatenate_Separator_126, out logic_uScriptAct_Concatenate_Result_126 );
 		URL = logic_uScriptAct_Concatenate_Result_126;
 		{
-			bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_126.Out;
-			if (true == test_0)
+			if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_126.Out)
 			{
 				Relay_In_121();
 			}
@@ -39,8 +38,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_129.True(out logic_uScriptAct_SetBool_Target_129 );
 		Recording = logic_uScriptAct_SetBool_Target_129;
 		{
-			bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_129.SetTrue;
-			if (true == test_0)
+			if (logic_uScriptAct_SetBool_uScriptAct_SetBool_129.SetTrue)
 			{
 				Relay_In_131();
 			}
@@ -52,8 +50,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_129.False(out logic_uScriptAct_SetBool_Target_129 );
 		Recording = logic_uScriptAct_SetBool_Target_129;
 		{
-			bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_129.SetTrue;
-			if (true == test_0)
+			if (logic_uScriptAct_SetBool_uScriptAct_SetBool_129.SetTrue)
 			{
 				Relay_In_131();
 			}
@@ -154,8 +151,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_133.True(out logic_uScriptAct_SetBool_Target_133 );
 		Recording = logic_uScriptAct_SetBool_Target_133;
 		{
-			bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_133.SetFalse;
-			if (true == test_0)
+			if (logic_uScriptAct_SetBool_uScriptAct_SetBool_133.SetFalse)
 			{
 				Relay_Format_177();
 			}
@@ -167,8 +163,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_133.False(out logic_uScriptAct_SetBool_Target_133 );
 		Recording = logic_uScriptAct_SetBool_Target_133;
 		{
-			bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_133.SetFalse;
-			if (true == test_0)
+			if (logic_uScriptAct_SetBool_uScriptAct_SetBool_133.SetFalse)
 			{
 				Relay_Format_177();
 			}
@@ -206,8 +201,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_136.True(out logic_uScriptAct_SetBool_Target_136 );
 		Recording = logic_uScriptAct_SetBool_Target_136;
 		{
-			bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_136.SetFalse;
-			if (true == test_0)
+			if (logic_uScriptAct_SetBool_uScriptAct_SetBool_136.SetFalse)
 			{
 				Relay_Stop_131();
 			}
@@ -219,8 +213,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_136.False(out logic_uScriptAct_SetBool_Target_136 );
 		Recording = logic_uScriptAct_SetBool_Target_136;
 		{
-			bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_136.SetFalse;
-			if (true == test_0)
+			if (logic_uScriptAct_SetBool_uScriptAct_SetBool_136.SetFalse)
 			{
 				Relay_Stop_131();
 			}
@@ -246,8 +239,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_PlayAudioSource_target_139 = audioSourceSet0.ToArray();
 		logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_139.Play(logic_uScriptAct_PlayAudioSource_target_139, logic_uScriptAct_PlayAudioSource_audioClip_139 );
 		{
-			bool test_0 = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_139.Out;
-			if (true == test_0)
+			if (logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_139.Out)
 			{
 				Relay_SendCustomEvent_401();
 			}
@@ -265,8 +257,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_PlayAudioSource_target_139 = audioSourceSet1.ToArray();
 		logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_139.Stop(logic_uScriptAct_PlayAudioSource_target_139, logic_uScriptAct_PlayAudioSource_audioClip_139 );
 		{
-			bool test_0 = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_139.Out;
-			if (true == test_0)
+			if (logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_139.Out)
 			{
 				Relay_SendCustomEvent_401();
 			}
@@ -281,8 +272,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptCon_CompareBool_Bool_140 = Recording;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_140.In(logic_uScriptCon_CompareBool_Bool_140);
 		{
-			bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_140.False;
-			if (true == test_0)
+			if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_140.False)
 			{
 				Relay_In_294();
 			}
@@ -297,8 +287,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptCon_CompareBool_Bool_142 = Recording;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_142.In(logic_uScriptCon_CompareBool_Bool_142);
 		{
-			bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_142.False;
-			if (true == test_0)
+			if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_142.False)
 			{
 				Relay_SendCustomEvent_463();
 			}
@@ -326,8 +315,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptCon_CompareGameObjects_B_144 = local_49_UnityEngine_GameObject;
 		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_144.In(logic_uScriptCon_CompareGameObjects_A_144, logic_uScriptCon_CompareGameObjects_B_144, logic_uScriptCon_CompareGameObjects_CompareByTag_144, logic_uScriptCon_CompareGameObjects_CompareByName_144, logic_uScriptCon_CompareGameObjects_ReportNull_144);
 		{
-			bool test_0 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_144.Same;
-			if (true == test_0)
+			if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_144.Same)
 			{
 				Relay_In_298();
 			}
@@ -429,8 +417,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_151.In(out logic_uScriptAct_GetDeltaTime_DeltaTime_151, out logic_uScriptAct_GetDeltaTime_SmoothDeltaTime_151, out logic_uScriptAct_GetDeltaTime_FixedDeltaTime_151 );
 		DeltaTime = logic_uScriptAct_GetDeltaTime_DeltaTime_151;
 		{
-			bool test_0 = logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_151.Out;
-			if (true == test_0)
+			if (logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_151.Out)
 			{
 				Relay_In_152();
 			}
@@ -449,8 +436,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_152.In(logic_uScriptAct_SubtractFloat_A_152, logic_uScriptAct_SubtractFloat_B_152, out logic_uScriptAct_SubtractFloat_FloatResult_152, out logic_uScriptAct_SubtractFloat_IntResult_152 );
 		TiempoRestante = logic_uScriptAct_SubtractFloat_FloatResult_152;
 		{
-			bool test_0 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_152.Out;
-			if (true == test_0)
+			if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_152.Out)
 			{
 				Relay_In_148();
 			}
@@ -479,8 +465,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptCon_CompareBool_Bool_159 = Recording;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_159.In(logic_uScriptCon_CompareBool_Bool_159);
 		{
-			bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_159.True;
-			if (true == test_0)
+			if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_159.True)
 			{
 				Relay_In_151();
 			}
@@ -520,8 +505,7 @@ public partial class UI : uScriptLogic
 		TiempoGrabacionFloat = logic_uScriptAct_ConvertVariable_FloatValue_167;
 		TiempoRestante = logic_uScriptAct_ConvertVariable_FloatValue_167;
 		{
-			bool test_0 = logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_167.Out;
-			if (true == test_0)
+			if (logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_167.Out)
 			{
 				Relay_Format_175();
 			}
@@ -538,8 +522,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_170.In(logic_uScriptAct_SetFloat_Value_170, out logic_uScriptAct_SetFloat_Target_170 );
 		TiempoRestante = logic_uScriptAct_SetFloat_Target_170;
 		{
-			bool test_0 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_170.Out;
-			if (true == test_0)
+			if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_170.Out)
 			{
 				Relay_In_408();
 			}
@@ -589,8 +572,7 @@ public partial class UI : uScriptLogic
 		logic_veldaNo_SetActive_Target_187 = gameObjectSet0.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_187.Active(logic_veldaNo_SetActive_Target_187, logic_veldaNo_SetActive_ApplyToChildren_187 );
 		{
-			bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_187.Out;
-			if (true == test_0)
+			if (logic_veldaNo_SetActive_veldaNo_SetActive_187.Out)
 			{
 				Relay_Inactive_223();
 			}
@@ -608,8 +590,7 @@ public partial class UI : uScriptLogic
 		logic_veldaNo_SetActive_Target_187 = gameObjectSet0.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_187.Inactive(logic_veldaNo_SetActive_Target_187, logic_veldaNo_SetActive_ApplyToChildren_187 );
 		{
-			bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_187.Out;
-			if (true == test_0)
+			if (logic_veldaNo_SetActive_veldaNo_SetActive_187.Out)
 			{
 				Relay_Inactive_223();
 			}
@@ -635,8 +616,7 @@ public partial class UI : uScriptLogic
 		logic_veldaNo_SetActive_Target_188 = gameObjectSet0.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_188.Active(logic_veldaNo_SetActive_Target_188, logic_veldaNo_SetActive_ApplyToChildren_188 );
 		{
-			bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_188.Out;
-			if (true == test_0)
+			if (logic_veldaNo_SetActive_veldaNo_SetActive_188.Out)
 			{
 				Relay_SendCustomEvent_249();
 			}
@@ -659,8 +639,7 @@ public partial class UI : uScriptLogic
 		logic_veldaNo_SetActive_Target_188 = gameObjectSet0.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_188.Inactive(logic_veldaNo_SetActive_Target_188, logic_veldaNo_SetActive_ApplyToChildren_188 );
 		{
-			bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_188.Out;
-			if (true == test_0)
+			if (logic_veldaNo_SetActive_veldaNo_SetActive_188.Out)
 			{
 				Relay_SendCustomEvent_249();
 			}
@@ -681,8 +660,7 @@ public partial class UI : uScriptLogic
 		logic_veldaNo_SetActive_Target_191 = gameObjectSet0.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_191.Active(logic_veldaNo_SetActive_Target_191, logic_veldaNo_SetActive_ApplyToChildren_191 );
 		{
-			bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_191.Out;
-			if (true == test_0)
+			if (logic_veldaNo_SetActive_veldaNo_SetActive_191.Out)
 			{
 				Relay_SendCustomEvent_447();
 			}
@@ -700,8 +678,7 @@ public partial class UI : uScriptLogic
 		logic_veldaNo_SetActive_Target_191 = gameObjectSet0.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_191.Inactive(logic_veldaNo_SetActive_Target_191, logic_veldaNo_SetActive_ApplyToChildren_191 );
 		{
-			bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_191.Out;
-			if (true == test_0)
+			if (logic_veldaNo_SetActive_veldaNo_SetActive_191.Out)
 			{
 				Relay_SendCustomEvent_447();
 			}
@@ -717,8 +694,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_Delay_uScriptAct_Delay_193.In(logic_uScriptAct_Delay_Duration_193, logic_uScriptAct_Delay_SingleFrame_193);
 		logic_uScriptAct_Delay_DrivenDelay_193 = true;
 		{
-			bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_193.AfterDelay;
-			if (true == test_0)
+			if (logic_uScriptAct_Delay_uScriptAct_Delay_193.AfterDelay)
 			{
 				Relay_Inactive_195();
 			}
@@ -730,8 +706,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_Delay_uScriptAct_Delay_193.Stop(logic_uScriptAct_Delay_Duration_193, logic_uScriptAct_Delay_SingleFrame_193);
 		logic_uScriptAct_Delay_DrivenDelay_193 = true;
 		{
-			bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_193.AfterDelay;
-			if (true == test_0)
+			if (logic_uScriptAct_Delay_uScriptAct_Delay_193.AfterDelay)
 			{
 				Relay_Inactive_195();
 			}
@@ -758,8 +733,7 @@ public partial class UI : uScriptLogic
 		logic_veldaNo_SetActive_Target_195 = gameObjectSet0.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_195.Active(logic_veldaNo_SetActive_Target_195, logic_veldaNo_SetActive_ApplyToChildren_195 );
 		{
-			bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_195.Out;
-			if (true == test_0)
+			if (logic_veldaNo_SetActive_veldaNo_SetActive_195.Out)
 			{
 				Relay_In_196();
 			}
@@ -777,8 +751,7 @@ public partial class UI : uScriptLogic
 		logic_veldaNo_SetActive_Target_195 = gameObjectSet0.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_195.Inactive(logic_veldaNo_SetActive_Target_195, logic_veldaNo_SetActive_ApplyToChildren_195 );
 		{
-			bool test_0 = logic_veldaNo_SetActive_veldaNo_SetActive_195.Out;
-			if (true == test_0)
+			if (logic_veldaNo_SetActive_veldaNo_SetActive_195.Out)
 			{
 				Relay_In_196();
 			}
@@ -794,8 +767,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_Delay_uScriptAct_Delay_196.In(logic_uScriptAct_Delay_Duration_196, logic_uScriptAct_Delay_SingleFrame_196);
 		logic_uScriptAct_Delay_DrivenDelay_196 = true;
 		{
-			bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_196.AfterDelay;
-			if (true == test_0)
+			if (logic_uScriptAct_Delay_uScriptAct_Delay_196.AfterDelay)
 			{
 				Relay_In_197();
 			}
@@ -807,8 +779,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_Delay_uScriptAct_Delay_196.Stop(logic_uScriptAct_Delay_Duration_196, logic_uScriptAct_Delay_SingleFrame_196);
 		logic_uScriptAct_Delay_DrivenDelay_196 = true;
 		{
-			bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_196.AfterDelay;
-			if (true == test_0)
+			if (logic_uScriptAct_Delay_uScriptAct_Delay_196.AfterDelay)
 			{
 				Relay_In_197();
 			}
@@ -872,8 +843,7 @@ public partial class UI : uScriptLogic
 		logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_200.In(logic_uScriptAct_GetAllChildren_Target_200, logic_uScriptAct_GetAllChildren_recursive_200, out logic_uScriptAct_GetAllChildren_FirstChild_200, out logic_uScriptAct_GetAllChildren_Children_200, out logic_uScriptAct_GetAllChildren_ChildrenCount_200 );
 		local_202_System_Int32 = logic_uScriptAct_GetAllChildren_ChildrenCount_200;
 		{
-			bool test_0 = logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_200.ChildrenFound;
-			if (true == test_0)
+			if (logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_200.ChildrenFound)
 			{
 				Relay_In_203();
 			}
