@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using UnityEngine;
 /// <summary>
 /// Graph behaviour that builds two rows of bars once and then resizes them every frame from the

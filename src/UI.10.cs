@@ -1,10 +1,3 @@
-using System.Collections.Generic;
-using UnityEngine;
-using UnityEngine.Audio;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-
 public partial class UI : uScriptLogic {
 	/// <summary>
 	/// Polled each tick while the delay is armed. It hands on to the next panel only once the delay

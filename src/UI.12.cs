@@ -1,8 +1,4 @@
-using System;
 using System.Collections.Generic;
-using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
 
 public partial class UI : uScriptLogic
 {

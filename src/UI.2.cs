@@ -1,9 +1,3 @@
-using System;
-
-using UnityEngine;
-
-
-
 public partial class UI : uScriptLogic
 {
    /// <summary>

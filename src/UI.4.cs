@@ -1,7 +1,3 @@
-using UnityEngine.UI;
-
-
-
 using UnityEngine;
 
 public partial class UI : uScriptLogic

@@ -1,9 +1,4 @@
-using UnityEngine;
 using System.Collections.Generic;
-using UnityEngine.EventSystems;
-using System;
-using System.Linq;
-using UnityEngine.UI;
 
 public partial class UI : uScriptLogic
 {

@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.CodeDom;
-using UnityEngine;
 public partial class UI : uScriptLogic
 {
     void Relay_Inactive_46()

@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using Object = UnityEngine.Object;
-using Random = UnityEngine.Random;
 
 public partial class UI : uScriptLogic
 {

@@ -1,10 +1,5 @@
-using System;
-using System.IO;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
-using Object = UnityEngine.Object;
 public partial class UI : uScriptLogic
 {
    private void Relay_In_203()

@@ -1,7 +1,3 @@
-using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-
 //// UI //////////////////////////////////////////////////
 public partial class UI : uScriptLogic
 {
