@@ -96,7 +96,7 @@ public class API : uScriptLogic
         private uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_12 = new uScriptAct_SendCustomEvent( );
             //in-line variables
             string logic_uScriptAct_SendCustomEvent_EventName_12 = "";
-            uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_12 = new uScriptCustomEvent.SendGroup();
+            uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_12 = uScriptCustomEvent.SendGroup.Parents;
             GameObject logic_uScriptAct_SendCustomEvent_EventSender_12;
             //pass through variables
             //out variables
@@ -133,7 +133,7 @@ public class API : uScriptLogic
         private uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_20 = new uScriptAct_SendCustomEvent( );
             //in-line variables
             string logic_uScriptAct_SendCustomEvent_EventName_20 = "";
-            uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_20 = new uScriptCustomEvent.SendGroup();
+            uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_20 = uScriptCustomEvent.SendGroup.Parents;
             GameObject logic_uScriptAct_SendCustomEvent_EventSender_20;
             //pass through variables
             //out variables
@@ -221,7 +221,7 @@ public class API : uScriptLogic
         private uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_44 = new uScriptAct_SendCustomEvent( );
             //in-line variables
             string logic_uScriptAct_SendCustomEvent_EventName_44 = "";
-            uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_44 = new uScriptCustomEvent.SendGroup();
+            uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_44 = uScriptCustomEvent.SendGroup.Parents;
             GameObject logic_uScriptAct_SendCustomEvent_EventSender_44;
             //pass through variables
             //out variables
@@ -231,7 +231,7 @@ public class API : uScriptLogic
             //in-line variables
             string logic_uScriptAct_SendCustomEvent_EventName_46 = "";
             /// <summary>
-            /// Request, show and readiness events go to SendGroup.All, so listeners outside this
+            /// Request and show events go to SendGroup.All, so listeners outside this
             /// object receive them.
             /// </summary>
             uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_46 = uScriptCustomEvent.SendGroup.All;
@@ -645,7 +645,6 @@ public class API : uScriptLogic
     {
             SyncUnityHooks();
 
-        // Set after SyncUnityHooks so the hook methods see "not registered" while subscribing.
         m_RegisteredForEvents = true;
     }
 

@@ -542,7 +542,7 @@ public partial class UI : uScriptLogic
    UnityEngine.Color logic_uScriptAct_InterpolateColorLinearSmooth_startValue_243 = new UnityEngine.Color( (float)0.1911765, (float)0.1911765, (float)0.1911765, 1);
    UnityEngine.Color logic_uScriptAct_InterpolateColorLinearSmooth_endValue_243 = new UnityEngine.Color( 1, 1, 1, 1);
    System.Single logic_uScriptAct_InterpolateColorLinearSmooth_time_243 = (float)0.5;
-   uScript_Lerper.LoopType logic_uScriptAct_InterpolateColorLinearSmooth_loopType_243 = (uScript_Lerper.LoopType)2;
+   uScript_Lerper.LoopType logic_uScriptAct_InterpolateColorLinearSmooth_loopType_243 = uScript_Lerper.LoopType.PingPong;
    /// <summary>
    /// A loop count of -1 is paired with loop type 2 for the colour pulse. Both values are passed to
    /// the lerper unchanged.
@@ -929,11 +929,11 @@ public partial class UI : uScriptLogic
    /// The send group is set from the enum value 2. It decides which listeners receive the
    /// broadcast, and the same value is used for every broadcast event.
    /// </summary>
-   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_447 = (uScriptCustomEvent.SendGroup)2;
+   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_447 = uScriptCustomEvent.SendGroup.All;
    bool logic_uScriptAct_SendCustomEvent_Out_447 = true;
    uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_449 = new uScriptAct_SendCustomEvent( );
    System.String logic_uScriptAct_SendCustomEvent_EventName_449 = string.Empty;
-   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_449 = (uScriptCustomEvent.SendGroup)2;
+   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_449 = uScriptCustomEvent.SendGroup.All;
    bool logic_uScriptAct_SendCustomEvent_Out_449 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_453 = new uScriptCon_CompareGameObjects( );
    bool logic_uScriptCon_CompareGameObjects_ReportNull_453 = true;
@@ -948,11 +948,11 @@ public partial class UI : uScriptLogic
    bool logic_uScriptAct_Quit_Out_458 = true;
    uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_459 = new uScriptAct_SendCustomEvent( );
    System.String logic_uScriptAct_SendCustomEvent_EventName_459 = string.Empty;
-   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_459 = (uScriptCustomEvent.SendGroup)2;
+   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_459 = uScriptCustomEvent.SendGroup.All;
    bool logic_uScriptAct_SendCustomEvent_Out_459 = true;
    uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_463 = new uScriptAct_SendCustomEvent( );
    System.String logic_uScriptAct_SendCustomEvent_EventName_463 = string.Empty;
-   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_463 = (uScriptCustomEvent.SendGroup)2;
+   uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_463 = uScriptCustomEvent.SendGroup.All;
    bool logic_uScriptAct_SendCustomEvent_Out_463 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_985 = new uScriptCon_CompareGameObjects( );
    bool logic_uScriptCon_CompareGameObjects_ReportNull_985 = true;
