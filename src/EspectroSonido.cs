@@ -218,7 +218,7 @@ public class EspectroSonido : uScriptLogic
    private GameObject local_179_UnityEngine_GameObject = default(GameObject);
    private GameObject local_179_UnityEngine_GameObject_previous = null;
    /// <summary>
-   /// Material copied from the "MaterialEspectro" object at start. Relay_In_178 reads it before any
+   /// Material copied from the "MaterialEspectro" object at start. Relay_In_178 sets it before any
    /// bar is created, so every bar receives it.
    /// </summary>
    private Material local_MaterialEspectro_UnityEngine_Material = default(Material);
@@ -507,138 +507,138 @@ public class EspectroSonido : uScriptLogic
    /// </summary>
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_49_Get_Refresh() 
    {
-      Transform c = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         return c.localScale;
+         return component.localScale;
       }
       return new Vector3();
    }
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_49_Set_Refresh() 
    {
-      Transform c = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         c.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_49;
+         component.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_49;
       }
    }
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_63_Get_Refresh() 
    {
-      Transform c = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         return c.localScale;
+         return component.localScale;
       }
       return new Vector3();
    }
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_63_Set_Refresh() 
    {
-      Transform c = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         c.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_63;
+         component.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_63;
       }
    }
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_66_Get_Refresh() 
    {
-      Transform c = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         return c.localScale;
+         return component.localScale;
       }
       return new Vector3();
    }
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_66_Set_Refresh() 
    {
-      Transform c = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         c.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_66;
+         component.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_66;
       }
    }
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_72_Get_Refresh() 
    {
-      Transform c = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         return c.localScale;
+         return component.localScale;
       }
       return new Vector3();
    }
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_72_Set_Refresh() 
    {
-      Transform c = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         c.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_72;
+         component.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_72;
       }
    }
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_115_Get_Refresh() 
    {
-      Transform c = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         return c.localScale;
+         return component.localScale;
       }
       return new Vector3();
    }
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_115_Set_Refresh() 
    {
-      Transform c = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         c.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_115;
+         component.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_115;
       }
    }
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_119_Get_Refresh() 
    {
-      Transform c = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         return c.localScale;
+         return component.localScale;
       }
       return new Vector3();
    }
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_119_Set_Refresh() 
    {
-      Transform c = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         c.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_119;
+         component.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_119;
       }
    }
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_127_Get_Refresh() 
    {
-      Transform c = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         return c.localScale;
+         return component.localScale;
       }
       return new Vector3();
    }
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_127_Set_Refresh() 
    {
-      Transform c = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraArribaActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         c.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_127;
+         component.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_127;
       }
    }
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_131_Get_Refresh() 
    {
-      Transform c = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         return c.localScale;
+         return component.localScale;
       }
       return new Vector3();
    }
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_131_Set_Refresh() 
    {
-      Transform c = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
-      if(null != c)
+      Transform component = local_BarraAbajoActual_UnityEngine_GameObject.GetComponent<Transform>();
+      if(null != component)
       {
-         c.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_131;
+         component.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_131;
       }
    }
    /// <summary>
@@ -647,36 +647,36 @@ public class EspectroSonido : uScriptLogic
    /// </summary>
    bool property_mute_Detox_ScriptEditor_Parameter_mute_158_Get_Refresh() 
    {
-      AudioSource c = property_mute_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<AudioSource>();
-      if(null != c)
+      AudioSource component = property_mute_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<AudioSource>();
+      if(null != component)
       {
-         return c.mute;
+         return component.mute;
       }
       return false;
    }
    void property_mute_Detox_ScriptEditor_Parameter_mute_158_Set_Refresh() 
    {
-      AudioSource c = property_mute_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<AudioSource>();
-      if(null != c)
+      AudioSource component = property_mute_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<AudioSource>();
+      if(null != component)
       {
-         c.mute = property_mute_Detox_ScriptEditor_Parameter_mute_158;
+         component.mute = property_mute_Detox_ScriptEditor_Parameter_mute_158;
       }
    }
    bool property_mute_Detox_ScriptEditor_Parameter_mute_163_Get_Refresh() 
    {
-      AudioSource c = property_mute_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<AudioSource>();
-      if(null != c)
+      AudioSource component = property_mute_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<AudioSource>();
+      if(null != component)
       {
-         return c.mute;
+         return component.mute;
       }
       return false;
    }
    void property_mute_Detox_ScriptEditor_Parameter_mute_163_Set_Refresh() 
    {
-      AudioSource c = property_mute_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<AudioSource>();
-      if(null != c)
+      AudioSource component = property_mute_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<AudioSource>();
+      if(null != component)
       {
-         c.mute = property_mute_Detox_ScriptEditor_Parameter_mute_163;
+         component.mute = property_mute_Detox_ScriptEditor_Parameter_mute_163;
       }
    }
    int property_targetFrameRate_Detox_ScriptEditor_Parameter_targetFrameRate_173_Get_Refresh() 
@@ -1026,7 +1026,7 @@ public class EspectroSonido : uScriptLogic
     // Node : Convert Variable
     // Inputs
     uScriptAct_ConvertVariable logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_45 = new uScriptAct_ConvertVariable( );
-    System.Object logic_uScriptAct_ConvertVariable_Target_45 = (System.Object)(System.String)string.Empty;
+    System.Object logic_uScriptAct_ConvertVariable_Target_45 = string.Empty;
     /// <summary>
     /// Group separator the conversion node uses when it parses numbers from text.
     /// </summary>
@@ -1564,7 +1564,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_20_UnityEngine_GameObject_previous != this.local_20_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_20_UnityEngine_GameObject_previous = this.local_20_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_CreatePrimitive_uScriptAct_CreatePrimitive_1.Out == true)
+      if(logic_uScriptAct_CreatePrimitive_uScriptAct_CreatePrimitive_1.Out == true)
       {
          // Continues the chain: material, then parent, then the next position.
          Relay_In_177();
@@ -1587,12 +1587,12 @@ public class EspectroSonido : uScriptLogic
        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_4.In(logic_uScriptCon_CompareFloat_A_4, logic_uScriptCon_CompareFloat_B_4);
       // Outputs
 
-      if((bool)logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_4.GreaterThanOrEqualTo == true)
+      if(logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_4.GreaterThanOrEqualTo == true)
       {
          // Upper row finished; the lower row starts from PosicionInicialAbajo.
          Relay_In_27();
       }
-      if((bool)logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_4.LessThan == true)
+      if(logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_4.LessThan == true)
       {
          Relay_In_6();
       }
@@ -1616,7 +1616,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_ArribaIndex_System_Single = logic_uScriptAct_AddFloat_FloatResult_6;
 
-      if((bool)logic_uScriptAct_AddFloat_uScriptAct_AddFloat_6.Out == true)
+      if(logic_uScriptAct_AddFloat_uScriptAct_AddFloat_6.Out == true)
       {
          Relay_In_1();
       }
@@ -1642,7 +1642,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       PosicionArriba = logic_uScriptAct_AddVector3_Result_10;
 
-      if((bool)logic_uScriptAct_AddVector3_uScriptAct_AddVector3_10.Out == true)
+      if(logic_uScriptAct_AddVector3_uScriptAct_AddVector3_10.Out == true)
       {
          Relay_In_4();
       }
@@ -1661,7 +1661,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       PosicionArriba = logic_uScriptAct_SetVector3_TargetVector3_15;
 
-      if((bool)logic_uScriptAct_SetVector3_uScriptAct_SetVector3_15.Out == true)
+      if(logic_uScriptAct_SetVector3_uScriptAct_SetVector3_15.Out == true)
       {
          Relay_In_4();
       }
@@ -1681,7 +1681,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_8_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_18;
 
-      if((bool)logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_18.Out == true)
+      if(logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_18.Out == true)
       {
          Relay_In_10();
       }
@@ -1706,7 +1706,7 @@ public class EspectroSonido : uScriptLogic
        logic_uScriptAct_SetParent_uScriptAct_SetParent_19.In(logic_uScriptAct_SetParent_Target_19, logic_uScriptAct_SetParent_Parent_19);
       // Outputs
 
-      if((bool)logic_uScriptAct_SetParent_uScriptAct_SetParent_19.Out == true)
+      if(logic_uScriptAct_SetParent_uScriptAct_SetParent_19.Out == true)
       {
          Relay_In_18();
       }
@@ -1731,7 +1731,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       PosicionAbajo = logic_uScriptAct_AddVector3_Result_26;
 
-      if((bool)logic_uScriptAct_AddVector3_uScriptAct_AddVector3_26.Out == true)
+      if(logic_uScriptAct_AddVector3_uScriptAct_AddVector3_26.Out == true)
       {
          Relay_In_30();
       }
@@ -1750,7 +1750,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       PosicionAbajo = logic_uScriptAct_SetVector3_TargetVector3_27;
 
-      if((bool)logic_uScriptAct_SetVector3_uScriptAct_SetVector3_27.Out == true)
+      if(logic_uScriptAct_SetVector3_uScriptAct_SetVector3_27.Out == true)
       {
          Relay_In_30();
       }
@@ -1769,11 +1769,11 @@ public class EspectroSonido : uScriptLogic
        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_30.In(logic_uScriptCon_CompareFloat_A_30, logic_uScriptCon_CompareFloat_B_30);
       // Outputs
 
-      if((bool)logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_30.GreaterThanOrEqualTo == true)
+      if(logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_30.GreaterThanOrEqualTo == true)
       {
          Relay_In_81();
       }
-      if((bool)logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_30.LessThan == true)
+      if(logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_30.LessThan == true)
       {
          Relay_In_41();
       }
@@ -1793,7 +1793,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_34_UnityEngine_Vector3 = logic_uScriptAct_MultiplyVector3WithFloat_Result_31;
 
-      if((bool)logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_31.Out == true)
+      if(logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_31.Out == true)
       {
          Relay_In_26();
       }
@@ -1818,7 +1818,7 @@ public class EspectroSonido : uScriptLogic
        logic_uScriptAct_SetParent_uScriptAct_SetParent_35.In(logic_uScriptAct_SetParent_Target_35, logic_uScriptAct_SetParent_Parent_35);
       // Outputs
 
-      if((bool)logic_uScriptAct_SetParent_uScriptAct_SetParent_35.Out == true)
+      if(logic_uScriptAct_SetParent_uScriptAct_SetParent_35.Out == true)
       {
          Relay_In_31();
       }
@@ -1840,7 +1840,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_32_UnityEngine_GameObject_previous != this.local_32_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_32_UnityEngine_GameObject_previous = this.local_32_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_CreatePrimitive_uScriptAct_CreatePrimitive_38.Out == true)
+      if(logic_uScriptAct_CreatePrimitive_uScriptAct_CreatePrimitive_38.Out == true)
       {
          Relay_In_176();
       }
@@ -1862,7 +1862,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_AbajoIndex_System_Single = logic_uScriptAct_AddFloat_FloatResult_41;
 
-      if((bool)logic_uScriptAct_AddFloat_uScriptAct_AddFloat_41.Out == true)
+      if(logic_uScriptAct_AddFloat_uScriptAct_AddFloat_41.Out == true)
       {
          Relay_In_38();
       }
@@ -1897,7 +1897,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_SamplesInt_System_Int32 = logic_uScriptAct_ConvertVariable_IntValue_45;
 
-      if((bool)logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_45.Out == true)
+      if(logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_45.Out == true)
       {
          // Next step of the build: reset the upper position, then start the upper row.
          Relay_In_15();
@@ -1951,7 +1951,7 @@ public class EspectroSonido : uScriptLogic
       {property_localScale_Detox_ScriptEditor_Parameter_localScale_49 = logic_uScriptAct_SetComponentsVector3_OutputVector3_54; property_localScale_Detox_ScriptEditor_Parameter_localScale_49_SetCheck = true;}
       {if(property_localScale_Detox_ScriptEditor_Parameter_localScale_49_SetCheck == true){property_localScale_Detox_ScriptEditor_Parameter_localScale_49_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_54.Out == true)
+      if(logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_54.Out == true)
       {
          // Re-entering the For Each node after each bar is how the walk moves on. The node decides
          // which element comes next and stops raising Iteration when the list is done.
@@ -2005,7 +2005,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_ValorAbajo_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_56;
 
-      if((bool)logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_56.Out == true)
+      if(logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_56.Out == true)
       {
          Relay_In_55();
       }
@@ -2025,7 +2025,7 @@ public class EspectroSonido : uScriptLogic
       {property_localScale_Detox_ScriptEditor_Parameter_localScale_63 = logic_uScriptAct_SetComponentsVector3_OutputVector3_64; property_localScale_Detox_ScriptEditor_Parameter_localScale_63_SetCheck = true;}
       {if(property_localScale_Detox_ScriptEditor_Parameter_localScale_63_SetCheck == true){property_localScale_Detox_ScriptEditor_Parameter_localScale_63_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_64.Out == true)
+      if(logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_64.Out == true)
       {
          Relay_In_89();
       }
@@ -2070,7 +2070,7 @@ public class EspectroSonido : uScriptLogic
       {property_localScale_Detox_ScriptEditor_Parameter_localScale_66 = logic_uScriptAct_SetComponentsVector3_OutputVector3_68; property_localScale_Detox_ScriptEditor_Parameter_localScale_66_SetCheck = true;}
       {if(property_localScale_Detox_ScriptEditor_Parameter_localScale_66_SetCheck == true){property_localScale_Detox_ScriptEditor_Parameter_localScale_66_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_68.Out == true)
+      if(logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_68.Out == true)
       {
          Relay_In_101();
       }
@@ -2090,7 +2090,7 @@ public class EspectroSonido : uScriptLogic
       {property_localScale_Detox_ScriptEditor_Parameter_localScale_72 = logic_uScriptAct_SetComponentsVector3_OutputVector3_69; property_localScale_Detox_ScriptEditor_Parameter_localScale_72_SetCheck = true;}
       {if(property_localScale_Detox_ScriptEditor_Parameter_localScale_72_SetCheck == true){property_localScale_Detox_ScriptEditor_Parameter_localScale_72_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_69.Out == true)
+      if(logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_69.Out == true)
       {
          Relay_In_101();
       }
@@ -2116,7 +2116,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_ValorArriba_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_74;
 
-      if((bool)logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_74.Out == true)
+      if(logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_74.Out == true)
       {
          Relay_In_67();
       }
@@ -2140,7 +2140,7 @@ public class EspectroSonido : uScriptLogic
 
       // With no children found, the upper row is never collected and the gate stays closed. The
       // visualiser then does nothing every frame.
-      if((bool)logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_81.ChildrenFound == true)
+      if(logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_81.ChildrenFound == true)
       {
          Relay_In_83();
       }
@@ -2160,7 +2160,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_EcualizadorArriba_UnityEngine_GameObjectArray = logic_uScriptAct_GetAllChildren_Children_83;
 
-      if((bool)logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_83.ChildrenFound == true)
+      if(logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_83.ChildrenFound == true)
       {
          Relay_True_85();
       }
@@ -2198,7 +2198,7 @@ public class EspectroSonido : uScriptLogic
        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_88.In(logic_uScriptCon_CompareBool_Bool_88);
       // Outputs
 
-      if((bool)logic_uScriptCon_CompareBool_uScriptCon_CompareBool_88.True == true)
+      if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_88.True == true)
       {
          Relay_In_103();
       }
@@ -2222,7 +2222,7 @@ public class EspectroSonido : uScriptLogic
       // bar to scale.
       local_93_System_Int32 = logic_uScriptAct_ForEachListFloat_currentIndex_89;
 
-      if((bool)logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_89.Iteration == true)
+      if(logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_89.Iteration == true)
       {
          Relay_AtIndex_90();
       }
@@ -2245,7 +2245,7 @@ public class EspectroSonido : uScriptLogic
       local_92_System_Single = logic_uScriptAct_ForEachListFloat_Value_89;
       local_93_System_Int32 = logic_uScriptAct_ForEachListFloat_currentIndex_89;
 
-      if((bool)logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_89.Iteration == true)
+      if(logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_89.Iteration == true)
       {
          Relay_AtIndex_90();
       }
@@ -2270,7 +2270,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraAbajoActual_UnityEngine_GameObject_previous != this.local_BarraAbajoActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraAbajoActual_UnityEngine_GameObject_previous = this.local_BarraAbajoActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_90.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_90.Out == true)
       {
          Relay_In_56();
       }
@@ -2292,7 +2292,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraAbajoActual_UnityEngine_GameObject_previous != this.local_BarraAbajoActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraAbajoActual_UnityEngine_GameObject_previous = this.local_BarraAbajoActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_90.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_90.Out == true)
       {
          Relay_In_56();
       }
@@ -2314,7 +2314,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraAbajoActual_UnityEngine_GameObject_previous != this.local_BarraAbajoActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraAbajoActual_UnityEngine_GameObject_previous = this.local_BarraAbajoActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_90.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_90.Out == true)
       {
          Relay_In_56();
       }
@@ -2340,7 +2340,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraAbajoActual_UnityEngine_GameObject_previous != this.local_BarraAbajoActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraAbajoActual_UnityEngine_GameObject_previous = this.local_BarraAbajoActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_90.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_90.Out == true)
       {
          Relay_In_56();
       }
@@ -2363,7 +2363,7 @@ public class EspectroSonido : uScriptLogic
       local_98_System_Single = logic_uScriptAct_ForEachListFloat_Value_101;
       local_100_System_Int32 = logic_uScriptAct_ForEachListFloat_currentIndex_101;
 
-      if((bool)logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_101.Iteration == true)
+      if(logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_101.Iteration == true)
       {
          Relay_AtIndex_102();
       }
@@ -2386,7 +2386,7 @@ public class EspectroSonido : uScriptLogic
       local_98_System_Single = logic_uScriptAct_ForEachListFloat_Value_101;
       local_100_System_Int32 = logic_uScriptAct_ForEachListFloat_currentIndex_101;
 
-      if((bool)logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_101.Iteration == true)
+      if(logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_101.Iteration == true)
       {
          Relay_AtIndex_102();
       }
@@ -2407,7 +2407,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraArribaActual_UnityEngine_GameObject_previous != this.local_BarraArribaActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraArribaActual_UnityEngine_GameObject_previous = this.local_BarraArribaActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_102.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_102.Out == true)
       {
          Relay_In_74();
       }
@@ -2429,7 +2429,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraArribaActual_UnityEngine_GameObject_previous != this.local_BarraArribaActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraArribaActual_UnityEngine_GameObject_previous = this.local_BarraArribaActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_102.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_102.Out == true)
       {
          Relay_In_74();
       }
@@ -2451,7 +2451,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraArribaActual_UnityEngine_GameObject_previous != this.local_BarraArribaActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraArribaActual_UnityEngine_GameObject_previous = this.local_BarraArribaActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_102.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_102.Out == true)
       {
          Relay_In_74();
       }
@@ -2476,7 +2476,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraArribaActual_UnityEngine_GameObject_previous != this.local_BarraArribaActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraArribaActual_UnityEngine_GameObject_previous = this.local_BarraArribaActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_102.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_102.Out == true)
       {
          Relay_In_74();
       }
@@ -2495,11 +2495,11 @@ public class EspectroSonido : uScriptLogic
        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.In(logic_uScriptCon_CompareBool_Bool_103);
       // Outputs
 
-      if((bool)logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.True == true)
+      if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.True == true)
       {
          Relay_GetOutputData_105();
       }
-      if((bool)logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.False == true)
+      if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.False == true)
       {
          Relay_GetOutputData_50();
       }
@@ -2512,12 +2512,12 @@ public class EspectroSonido : uScriptLogic
       {
       // Node : Method
       method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_105 = local_SamplesInt_System_Int32;
-      // GetComponent is called on the object found by name at start. The lookup is not repeated
-      // per frame unless the registration flag is false.
-      UnityEngine.AudioSource target_105 = local_106_UnityEngine_GameObject.GetComponent<UnityEngine.AudioSource>();
-      if((null != target_105))
+      // GetComponent is called on the object found by name at start. The name lookup is not
+      // repeated per frame.
+      UnityEngine.AudioSource component = local_106_UnityEngine_GameObject.GetComponent<UnityEngine.AudioSource>();
+      if((null != component))
       {
-         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_105 = target_105.GetOutputData( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_105, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_105 );
+         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_105 = component.GetOutputData( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_105, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_105 );
       }
       // Outputs
       local_SamplesArriba_System_SingleArray = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_105;
@@ -2532,10 +2532,10 @@ public class EspectroSonido : uScriptLogic
       {
       // Node : Method
       method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_110 = local_SamplesInt_System_Int32;
-      UnityEngine.AudioSource target_110 = local_108_UnityEngine_GameObject.GetComponent<UnityEngine.AudioSource>();
-      if((null != target_110))
+      UnityEngine.AudioSource component = local_108_UnityEngine_GameObject.GetComponent<UnityEngine.AudioSource>();
+      if((null != component))
       {
-         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_110 = target_110.GetOutputData( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_110, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_110 );
+         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_110 = component.GetOutputData( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_110, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_110 );
       }
       // Outputs
       local_SamplesAbajo_System_SingleArray = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_110;
@@ -2584,7 +2584,7 @@ public class EspectroSonido : uScriptLogic
       {property_localScale_Detox_ScriptEditor_Parameter_localScale_119 = logic_uScriptAct_SetComponentsVector3_OutputVector3_117; property_localScale_Detox_ScriptEditor_Parameter_localScale_119_SetCheck = true;}
       {if(property_localScale_Detox_ScriptEditor_Parameter_localScale_119_SetCheck == true){property_localScale_Detox_ScriptEditor_Parameter_localScale_119_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_117.Out == true)
+      if(logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_117.Out == true)
       {
          Relay_In_141();
       }
@@ -2629,7 +2629,7 @@ public class EspectroSonido : uScriptLogic
       {property_localScale_Detox_ScriptEditor_Parameter_localScale_115 = logic_uScriptAct_SetComponentsVector3_OutputVector3_120; property_localScale_Detox_ScriptEditor_Parameter_localScale_115_SetCheck = true;}
       {if(property_localScale_Detox_ScriptEditor_Parameter_localScale_115_SetCheck == true){property_localScale_Detox_ScriptEditor_Parameter_localScale_115_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_120.Out == true)
+      if(logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_120.Out == true)
       {
          Relay_In_135();
       }
@@ -2649,7 +2649,7 @@ public class EspectroSonido : uScriptLogic
       {property_localScale_Detox_ScriptEditor_Parameter_localScale_131 = logic_uScriptAct_SetComponentsVector3_OutputVector3_121; property_localScale_Detox_ScriptEditor_Parameter_localScale_131_SetCheck = true;}
       {if(property_localScale_Detox_ScriptEditor_Parameter_localScale_131_SetCheck == true){property_localScale_Detox_ScriptEditor_Parameter_localScale_131_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_121.Out == true)
+      if(logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_121.Out == true)
       {
          Relay_In_135();
       }
@@ -2675,7 +2675,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_ValorAbajo_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_134;
 
-      if((bool)logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_134.Out == true)
+      if(logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_134.Out == true)
       {
          Relay_In_116();
       }
@@ -2694,7 +2694,7 @@ public class EspectroSonido : uScriptLogic
       local_129_System_Single = logic_uScriptAct_ForEachListFloat_Value_135;
       local_152_System_Int32 = logic_uScriptAct_ForEachListFloat_currentIndex_135;
 
-      if((bool)logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_135.Iteration == true)
+      if(logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_135.Iteration == true)
       {
          Relay_AtIndex_146();
       }
@@ -2716,7 +2716,7 @@ public class EspectroSonido : uScriptLogic
       local_129_System_Single = logic_uScriptAct_ForEachListFloat_Value_135;
       local_152_System_Int32 = logic_uScriptAct_ForEachListFloat_currentIndex_135;
 
-      if((bool)logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_135.Iteration == true)
+      if(logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_135.Iteration == true)
       {
          Relay_AtIndex_146();
       }
@@ -2735,7 +2735,7 @@ public class EspectroSonido : uScriptLogic
       local_136_System_Single = logic_uScriptAct_ForEachListFloat_Value_141;
       local_123_System_Int32 = logic_uScriptAct_ForEachListFloat_currentIndex_141;
 
-      if((bool)logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_141.Iteration == true)
+      if(logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_141.Iteration == true)
       {
          Relay_AtIndex_143();
       }
@@ -2757,7 +2757,7 @@ public class EspectroSonido : uScriptLogic
       local_136_System_Single = logic_uScriptAct_ForEachListFloat_Value_141;
       local_123_System_Int32 = logic_uScriptAct_ForEachListFloat_currentIndex_141;
 
-      if((bool)logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_141.Iteration == true)
+      if(logic_uScriptAct_ForEachListFloat_uScriptAct_ForEachListFloat_141.Iteration == true)
       {
          Relay_AtIndex_143();
       }
@@ -2778,7 +2778,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraArribaActual_UnityEngine_GameObject_previous != this.local_BarraArribaActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraArribaActual_UnityEngine_GameObject_previous = this.local_BarraArribaActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_143.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_143.Out == true)
       {
          Relay_In_151();
       }
@@ -2800,7 +2800,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraArribaActual_UnityEngine_GameObject_previous != this.local_BarraArribaActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraArribaActual_UnityEngine_GameObject_previous = this.local_BarraArribaActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_143.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_143.Out == true)
       {
          Relay_In_151();
       }
@@ -2822,7 +2822,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraArribaActual_UnityEngine_GameObject_previous != this.local_BarraArribaActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraArribaActual_UnityEngine_GameObject_previous = this.local_BarraArribaActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_143.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_143.Out == true)
       {
          Relay_In_151();
       }
@@ -2847,7 +2847,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraArribaActual_UnityEngine_GameObject_previous != this.local_BarraArribaActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraArribaActual_UnityEngine_GameObject_previous = this.local_BarraArribaActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_143.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_143.Out == true)
       {
          Relay_In_151();
       }
@@ -2869,7 +2869,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraAbajoActual_UnityEngine_GameObject_previous != this.local_BarraAbajoActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraAbajoActual_UnityEngine_GameObject_previous = this.local_BarraAbajoActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_146.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_146.Out == true)
       {
          Relay_In_134();
       }
@@ -2891,7 +2891,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraAbajoActual_UnityEngine_GameObject_previous != this.local_BarraAbajoActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraAbajoActual_UnityEngine_GameObject_previous = this.local_BarraAbajoActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_146.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_146.Out == true)
       {
          Relay_In_134();
       }
@@ -2913,7 +2913,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraAbajoActual_UnityEngine_GameObject_previous != this.local_BarraAbajoActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraAbajoActual_UnityEngine_GameObject_previous = this.local_BarraAbajoActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_146.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_146.Out == true)
       {
          Relay_In_134();
       }
@@ -2938,7 +2938,7 @@ public class EspectroSonido : uScriptLogic
       if(this.local_BarraAbajoActual_UnityEngine_GameObject_previous != this.local_BarraAbajoActual_UnityEngine_GameObject || !m_RegisteredForEvents)
       {this.local_BarraAbajoActual_UnityEngine_GameObject_previous = this.local_BarraAbajoActual_UnityEngine_GameObject;}
 
-      if((bool)logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_146.Out == true)
+      if(logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_146.Out == true)
       {
          Relay_In_134();
       }
@@ -2958,7 +2958,7 @@ public class EspectroSonido : uScriptLogic
       {property_localScale_Detox_ScriptEditor_Parameter_localScale_127 = logic_uScriptAct_SetComponentsVector3_OutputVector3_147; property_localScale_Detox_ScriptEditor_Parameter_localScale_127_SetCheck = true;}
       {if(property_localScale_Detox_ScriptEditor_Parameter_localScale_127_SetCheck == true){property_localScale_Detox_ScriptEditor_Parameter_localScale_127_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_147.Out == true)
+      if(logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_147.Out == true)
       {
          Relay_In_141();
       }
@@ -2984,7 +2984,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_ValorArriba_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_151;
 
-      if((bool)logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_151.Out == true)
+      if(logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_151.Out == true)
       {
          Relay_In_118();
       }
@@ -3010,7 +3010,7 @@ public class EspectroSonido : uScriptLogic
        logic_uScriptCon_CompareString_uScriptCon_CompareString_154.In(logic_uScriptCon_CompareString_A_154, logic_uScriptCon_CompareString_B_154);
       // Outputs
 
-      if((bool)logic_uScriptCon_CompareString_uScriptCon_CompareString_154.Same == true)
+      if(logic_uScriptCon_CompareString_uScriptCon_CompareString_154.Same == true)
       {
          Relay_True_159();
       }
@@ -3025,7 +3025,7 @@ public class EspectroSonido : uScriptLogic
       Grabando = logic_uScriptAct_SetBool_Target_159;
       {if(property_mute_Detox_ScriptEditor_Parameter_mute_158_SetCheck == true){property_mute_Detox_ScriptEditor_Parameter_mute_158_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_159.SetTrue == true)
+      if(logic_uScriptAct_SetBool_uScriptAct_SetBool_159.SetTrue == true)
       {
          Relay_Play_161();
       }
@@ -3041,7 +3041,7 @@ public class EspectroSonido : uScriptLogic
       Grabando = logic_uScriptAct_SetBool_Target_159;
       {if(property_mute_Detox_ScriptEditor_Parameter_mute_158_SetCheck == true){property_mute_Detox_ScriptEditor_Parameter_mute_158_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_159.SetTrue == true)
+      if(logic_uScriptAct_SetBool_uScriptAct_SetBool_159.SetTrue == true)
       {
          Relay_Play_161();
       }
@@ -3124,7 +3124,7 @@ public class EspectroSonido : uScriptLogic
       Grabando = logic_uScriptAct_SetBool_Target_166;
       {if(property_mute_Detox_ScriptEditor_Parameter_mute_163_SetCheck == true){property_mute_Detox_ScriptEditor_Parameter_mute_163_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_166.SetFalse == true)
+      if(logic_uScriptAct_SetBool_uScriptAct_SetBool_166.SetFalse == true)
       {
          Relay_Stop_165();
       }
@@ -3140,7 +3140,7 @@ public class EspectroSonido : uScriptLogic
       Grabando = logic_uScriptAct_SetBool_Target_166;
       {if(property_mute_Detox_ScriptEditor_Parameter_mute_163_SetCheck == true){property_mute_Detox_ScriptEditor_Parameter_mute_163_Set_Refresh();}}
 
-      if((bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_166.SetFalse == true)
+      if(logic_uScriptAct_SetBool_uScriptAct_SetBool_166.SetFalse == true)
       {
          Relay_Stop_165();
       }
@@ -3156,7 +3156,7 @@ public class EspectroSonido : uScriptLogic
        logic_uScriptCon_CompareString_uScriptCon_CompareString_167.In(logic_uScriptCon_CompareString_A_167, logic_uScriptCon_CompareString_B_167);
       // Outputs
 
-      if((bool)logic_uScriptCon_CompareString_uScriptCon_CompareString_167.Same == true)
+      if(logic_uScriptCon_CompareString_uScriptCon_CompareString_167.Same == true)
       {
          Relay_False_166();
       }
@@ -3217,7 +3217,7 @@ public class EspectroSonido : uScriptLogic
       // Owner Nodes
        logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_176.In(logic_uScriptAct_AssignMaterial_Target_176, logic_uScriptAct_AssignMaterial_materialName_176, logic_uScriptAct_AssignMaterial_MatChannel_176);
 
-      if((bool)logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_176.Out == true)
+      if(logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_176.Out == true)
       {
          Relay_In_35();
       }
@@ -3239,7 +3239,7 @@ public class EspectroSonido : uScriptLogic
       // Owner Nodes
        logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_177.In(logic_uScriptAct_AssignMaterial_Target_177, logic_uScriptAct_AssignMaterial_materialName_177, logic_uScriptAct_AssignMaterial_MatChannel_177);
 
-      if((bool)logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_177.Out == true)
+      if(logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_177.Out == true)
       {
          Relay_In_19();
       }
@@ -3261,7 +3261,7 @@ public class EspectroSonido : uScriptLogic
       // Outputs
       local_MaterialEspectro_UnityEngine_Material = logic_uScriptAct_GetGameObjectMaterial_targetMaterial_178;
 
-      if((bool)logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_178.Out == true)
+      if(logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_178.Out == true)
       {
          // The build continues only after the material step reports Out, so every bar is made with
          // the material already in hand.
