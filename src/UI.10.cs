@@ -15,17 +15,17 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_272 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_272_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		// Records the current object reference when it has changed or events are not registered.
 		// The target array below is built from the current field either way.
 		if (!(local_271_UnityEngine_GameObject_previous==local_271_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_271_UnityEngine_GameObject_previous = local_271_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_271_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_272_inputList.Add(local_271_UnityEngine_GameObject);
 		// A fresh one-element array is built on every call, so changes to the field are seen on
 		// the next call.
-		logic_veldaNo_SetActive_Target_272 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_272 = logic_veldaNo_SetActive_Target_272_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_272.Active(logic_veldaNo_SetActive_Target_272, logic_veldaNo_SetActive_ApplyToChildren_272);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_272.Out)
 		{
@@ -35,13 +35,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Inactive_272 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_272_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_271_UnityEngine_GameObject_previous==local_271_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_271_UnityEngine_GameObject_previous = local_271_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_271_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_272 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_272_inputList.Add(local_271_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_272 = logic_veldaNo_SetActive_Target_272_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_272.Inactive(logic_veldaNo_SetActive_Target_272, logic_veldaNo_SetActive_ApplyToChildren_272);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_272.Out)
 		{
@@ -80,13 +80,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_275 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_275_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_274_UnityEngine_GameObject_previous==local_274_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_274_UnityEngine_GameObject_previous = local_274_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_274_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_275 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_275_inputList.Add(local_274_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_275 = logic_veldaNo_SetActive_Target_275_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_275.Active(logic_veldaNo_SetActive_Target_275, logic_veldaNo_SetActive_ApplyToChildren_275);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_275.Out)
 		{
@@ -96,13 +96,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Inactive_275 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_275_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_274_UnityEngine_GameObject_previous==local_274_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_274_UnityEngine_GameObject_previous = local_274_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_274_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_275 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_275_inputList.Add(local_274_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_275 = logic_veldaNo_SetActive_Target_275_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_275.Inactive(logic_veldaNo_SetActive_Target_275, logic_veldaNo_SetActive_ApplyToChildren_275);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_275.Out)
 		{
@@ -141,13 +141,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_278 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_278_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_277_UnityEngine_GameObject_previous==local_277_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_277_UnityEngine_GameObject_previous = local_277_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_277_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_278 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_278_inputList.Add(local_277_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_278 = logic_veldaNo_SetActive_Target_278_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_278.Active(logic_veldaNo_SetActive_Target_278, logic_veldaNo_SetActive_ApplyToChildren_278);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_278.Out)
 		{
@@ -157,13 +157,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Inactive_278 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_278_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_277_UnityEngine_GameObject_previous==local_277_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_277_UnityEngine_GameObject_previous = local_277_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_277_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_278 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_278_inputList.Add(local_277_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_278 = logic_veldaNo_SetActive_Target_278_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_278.Inactive(logic_veldaNo_SetActive_Target_278, logic_veldaNo_SetActive_ApplyToChildren_278);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_278.Out)
 		{
@@ -202,13 +202,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_281 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_281_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_282_UnityEngine_GameObject_previous==local_282_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_282_UnityEngine_GameObject_previous = local_282_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_282_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_281 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_281_inputList.Add(local_282_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_281 = logic_veldaNo_SetActive_Target_281_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_281.Active(logic_veldaNo_SetActive_Target_281, logic_veldaNo_SetActive_ApplyToChildren_281);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_281.Out)
 		{
@@ -218,13 +218,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Inactive_281 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_281_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_282_UnityEngine_GameObject_previous==local_282_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_282_UnityEngine_GameObject_previous = local_282_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_282_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_281 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_281_inputList.Add(local_282_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_281 = logic_veldaNo_SetActive_Target_281_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_281.Inactive(logic_veldaNo_SetActive_Target_281, logic_veldaNo_SetActive_ApplyToChildren_281);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_281.Out)
 		{
@@ -234,13 +234,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_283 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_283_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_280_UnityEngine_GameObject_previous==local_280_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_280_UnityEngine_GameObject_previous = local_280_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_280_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_283 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_283_inputList.Add(local_280_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_283 = logic_veldaNo_SetActive_Target_283_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_283.Active(logic_veldaNo_SetActive_Target_283, logic_veldaNo_SetActive_ApplyToChildren_283);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_283.Out)
 		{
@@ -250,13 +250,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Inactive_283 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_283_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_280_UnityEngine_GameObject_previous==local_280_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_280_UnityEngine_GameObject_previous = local_280_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_280_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_283 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_283_inputList.Add(local_280_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_283 = logic_veldaNo_SetActive_Target_283_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_283.Inactive(logic_veldaNo_SetActive_Target_283, logic_veldaNo_SetActive_ApplyToChildren_283);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_283.Out)
 		{
@@ -295,13 +295,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_286 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_286_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_285_UnityEngine_GameObject_previous==local_285_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_285_UnityEngine_GameObject_previous = local_285_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_285_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_286 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_286_inputList.Add(local_285_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_286 = logic_veldaNo_SetActive_Target_286_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_286.Active(logic_veldaNo_SetActive_Target_286, logic_veldaNo_SetActive_ApplyToChildren_286);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_286.Out)
 		{
@@ -311,13 +311,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Inactive_286 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_286_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_285_UnityEngine_GameObject_previous==local_285_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_285_UnityEngine_GameObject_previous = local_285_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_285_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_286 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_286_inputList.Add(local_285_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_286 = logic_veldaNo_SetActive_Target_286_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_286.Inactive(logic_veldaNo_SetActive_Target_286, logic_veldaNo_SetActive_ApplyToChildren_286);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_286.Out)
 		{
@@ -327,13 +327,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_289 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_289_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_288_UnityEngine_GameObject_previous==local_288_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_288_UnityEngine_GameObject_previous = local_288_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_288_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_289 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_289_inputList.Add(local_288_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_289 = logic_veldaNo_SetActive_Target_289_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_289.Active(logic_veldaNo_SetActive_Target_289, logic_veldaNo_SetActive_ApplyToChildren_289);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_289.Out)
 		{
@@ -343,13 +343,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Inactive_289 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_287_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_289_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_288_UnityEngine_GameObject_previous==local_288_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_288_UnityEngine_GameObject_previous = local_288_UnityEngine_GameObject;
 		}
-		local_287_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_288_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_289 = local_287_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_289_inputList.Add(local_288_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_289 = logic_veldaNo_SetActive_Target_289_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_289.Inactive(logic_veldaNo_SetActive_Target_289, logic_veldaNo_SetActive_ApplyToChildren_289);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_289.Out)
 		{
@@ -472,13 +472,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_306 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_326_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_306_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_313_UnityEngine_GameObject_previous==local_313_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_313_UnityEngine_GameObject_previous = local_313_UnityEngine_GameObject;
 		}
-		local_326_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_313_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_306 = local_326_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_306_inputList.Add(local_313_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_306 = logic_veldaNo_SetActive_Target_306_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_306.Active(logic_veldaNo_SetActive_Target_306, logic_veldaNo_SetActive_ApplyToChildren_306);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_306.Out)
 		{
@@ -488,13 +488,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Inactive_306 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_326_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_306_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_313_UnityEngine_GameObject_previous==local_313_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_313_UnityEngine_GameObject_previous = local_313_UnityEngine_GameObject;
 		}
-		local_326_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_313_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_306 = local_326_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_306_inputList.Add(local_313_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_306 = logic_veldaNo_SetActive_Target_306_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_306.Inactive(logic_veldaNo_SetActive_Target_306, logic_veldaNo_SetActive_ApplyToChildren_306);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_306.Out)
 		{
@@ -514,9 +514,9 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_In_308 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_330_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
-		local_330_System_Collections_Generic_List_UnityEngine_GameObject_.AddRange(local_314_UnityEngine_GameObjectArray);
-		logic_uScriptAct_Destroy_Target_308 = local_330_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_uScriptAct_Destroy_Target_308_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		logic_uScriptAct_Destroy_Target_308_inputList.AddRange(local_314_UnityEngine_GameObjectArray);
+		logic_uScriptAct_Destroy_Target_308 = logic_uScriptAct_Destroy_Target_308_inputList.ToArray();
 		logic_uScriptAct_Destroy_uScriptAct_Destroy_308.In(logic_uScriptAct_Destroy_Target_308, logic_uScriptAct_Destroy_DelayTime_308);
 		// Arms the per-tick driver so Relay_WaitOneTick_308 can finish the destroy later. In_307
 		// may therefore be reached either right here or from the tick relay, depending on when Out
@@ -530,11 +530,11 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_WaitOneTick_308 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_330_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_uScriptAct_Destroy_Target_308_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		// Rebuilds the target from the children array captured by In_310. If that array is
 		// replaced before this tick runs, the newer set is what gets passed.
-		local_330_System_Collections_Generic_List_UnityEngine_GameObject_.AddRange(local_314_UnityEngine_GameObjectArray);
-		logic_uScriptAct_Destroy_Target_308 = local_330_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_uScriptAct_Destroy_Target_308_inputList.AddRange(local_314_UnityEngine_GameObjectArray);
+		logic_uScriptAct_Destroy_Target_308 = logic_uScriptAct_Destroy_Target_308_inputList.ToArray();
 		logic_uScriptAct_Destroy_WaitOneTick_308 = logic_uScriptAct_Destroy_uScriptAct_Destroy_308.WaitOneTick();
 		// Both the tick result and Out must be true, so the position reset and Start_0 follow the
 		// destroy only once the destroy node reports completion.
@@ -566,13 +566,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_312 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_326_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_312_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_315_UnityEngine_GameObject_previous==local_315_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_315_UnityEngine_GameObject_previous = local_315_UnityEngine_GameObject;
 		}
-		local_326_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_315_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_312 = local_326_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_312_inputList.Add(local_315_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_312 = logic_veldaNo_SetActive_Target_312_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_312.Active(logic_veldaNo_SetActive_Target_312, logic_veldaNo_SetActive_ApplyToChildren_312);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_312.Out)
 		{
@@ -582,13 +582,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Inactive_312 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_326_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_312_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_315_UnityEngine_GameObject_previous==local_315_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_315_UnityEngine_GameObject_previous = local_315_UnityEngine_GameObject;
 		}
-		local_326_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_315_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_312 = local_326_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_312_inputList.Add(local_315_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_312 = logic_veldaNo_SetActive_Target_312_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_312.Inactive(logic_veldaNo_SetActive_Target_312, logic_veldaNo_SetActive_ApplyToChildren_312);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_312.Out)
 		{
@@ -644,13 +644,13 @@ public partial class UI : uScriptLogic {
 	
 	private void Relay_Active_320 ()
 	{
-		System.Collections.Generic.List<UnityEngine.GameObject> local_340_System_Collections_Generic_List_UnityEngine_GameObject_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
+		System.Collections.Generic.List<UnityEngine.GameObject> logic_veldaNo_SetActive_Target_320_inputList = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		if (!(local_340_UnityEngine_GameObject_previous==local_340_UnityEngine_GameObject) || !m_RegisteredForEvents)
 		{
 			local_340_UnityEngine_GameObject_previous = local_340_UnityEngine_GameObject;
 		}
-		local_340_System_Collections_Generic_List_UnityEngine_GameObject_.Add(local_340_UnityEngine_GameObject);
-		logic_veldaNo_SetActive_Target_320 = local_340_System_Collections_Generic_List_UnityEngine_GameObject_.ToArray();
+		logic_veldaNo_SetActive_Target_320_inputList.Add(local_340_UnityEngine_GameObject);
+		logic_veldaNo_SetActive_Target_320 = logic_veldaNo_SetActive_Target_320_inputList.ToArray();
 		logic_veldaNo_SetActive_veldaNo_SetActive_320.Active(logic_veldaNo_SetActive_Target_320, logic_veldaNo_SetActive_ApplyToChildren_320);
 		if (logic_veldaNo_SetActive_veldaNo_SetActive_320.Out)
 		{

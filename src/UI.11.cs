@@ -9,15 +9,15 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Inactive_320()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_320_inputList = new List<GameObject>();
       // This check only updates the cached previous reference. The object added to the target
       // array below is always the current value, whatever the comparison gives.
       if (local_340_UnityEngine_GameObject_previous != local_340_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_340_UnityEngine_GameObject_previous = local_340_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_340_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_320 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_320_inputList.Add(local_340_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_320 = logic_veldaNo_SetActive_Target_320_inputList.ToArray();
       // The target array holds exactly one object, so ApplyToChildren_320 alone decides whether
       // children change too.
       logic_veldaNo_SetActive_veldaNo_SetActive_320.Inactive(logic_veldaNo_SetActive_Target_320, logic_veldaNo_SetActive_ApplyToChildren_320);
@@ -132,13 +132,13 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Active_326()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_326_inputList = new List<GameObject>();
       if (local_339_UnityEngine_GameObject_previous != local_339_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_339_UnityEngine_GameObject_previous = local_339_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_339_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_326 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_326_inputList.Add(local_339_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_326 = logic_veldaNo_SetActive_Target_326_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_326.Active(logic_veldaNo_SetActive_Target_326, logic_veldaNo_SetActive_ApplyToChildren_326);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_326.Out)
       { 
@@ -151,13 +151,13 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Inactive_326()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_326_inputList = new List<GameObject>();
       if (local_339_UnityEngine_GameObject_previous != local_339_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_339_UnityEngine_GameObject_previous = local_339_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_339_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_326 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_326_inputList.Add(local_339_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_326 = logic_veldaNo_SetActive_Target_326_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_326.Inactive(logic_veldaNo_SetActive_Target_326, logic_veldaNo_SetActive_ApplyToChildren_326);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_326.Out)
       { 
@@ -170,13 +170,13 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Active_327()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_327_inputList = new List<GameObject>();
       if (local_341_UnityEngine_GameObject_previous != local_341_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_341_UnityEngine_GameObject_previous = local_341_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_341_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_327 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_327_inputList.Add(local_341_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_327 = logic_veldaNo_SetActive_Target_327_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_327.Active(logic_veldaNo_SetActive_Target_327, logic_veldaNo_SetActive_ApplyToChildren_327);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_327.Out)
       { 
@@ -189,13 +189,13 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Inactive_327()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_327_inputList = new List<GameObject>();
       if (local_341_UnityEngine_GameObject_previous != local_341_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_341_UnityEngine_GameObject_previous = local_341_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_341_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_327 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_327_inputList.Add(local_341_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_327 = logic_veldaNo_SetActive_Target_327_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_327.Inactive(logic_veldaNo_SetActive_Target_327, logic_veldaNo_SetActive_ApplyToChildren_327);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_327.Out)
       { 
@@ -273,13 +273,13 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Active_330()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_330_inputList = new List<GameObject>();
       if (local_338_UnityEngine_GameObject_previous != local_338_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_338_UnityEngine_GameObject_previous = local_338_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_338_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_330 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_330_inputList.Add(local_338_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_330 = logic_veldaNo_SetActive_Target_330_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_330.Active(logic_veldaNo_SetActive_Target_330, logic_veldaNo_SetActive_ApplyToChildren_330);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_330.Out)
       { 
@@ -289,13 +289,13 @@ public partial class UI : uScriptLogic
    
    private void Relay_Inactive_330()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_330_inputList = new List<GameObject>();
       if (local_338_UnityEngine_GameObject_previous != local_338_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_338_UnityEngine_GameObject_previous = local_338_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_338_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_330 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_330_inputList.Add(local_338_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_330 = logic_veldaNo_SetActive_Target_330_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_330.Inactive(logic_veldaNo_SetActive_Target_330, logic_veldaNo_SetActive_ApplyToChildren_330);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_330.Out)
       { 
@@ -373,13 +373,13 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Active_334()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_334_inputList = new List<GameObject>();
       if (local_337_UnityEngine_GameObject_previous != local_337_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_337_UnityEngine_GameObject_previous = local_337_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_337_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_334 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_334_inputList.Add(local_337_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_334 = logic_veldaNo_SetActive_Target_334_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_334.Active(logic_veldaNo_SetActive_Target_334, logic_veldaNo_SetActive_ApplyToChildren_334);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_334.Out)
       { 
@@ -392,13 +392,13 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Inactive_334()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_334_inputList = new List<GameObject>();
       if (local_337_UnityEngine_GameObject_previous != local_337_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_337_UnityEngine_GameObject_previous = local_337_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_337_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_334 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_334_inputList.Add(local_337_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_334 = logic_veldaNo_SetActive_Target_334_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_334.Inactive(logic_veldaNo_SetActive_Target_334, logic_veldaNo_SetActive_ApplyToChildren_334);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_334.Out)
       { 
@@ -411,13 +411,13 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Active_335()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_335_inputList = new List<GameObject>();
       if (local_323_UnityEngine_GameObject_previous != local_323_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_323_UnityEngine_GameObject_previous = local_323_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_323_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_335 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_335_inputList.Add(local_323_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_335 = logic_veldaNo_SetActive_Target_335_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_335.Active(logic_veldaNo_SetActive_Target_335, logic_veldaNo_SetActive_ApplyToChildren_335);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_335.Out)
       { 
@@ -427,13 +427,13 @@ public partial class UI : uScriptLogic
    
    private void Relay_Inactive_335()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_335_inputList = new List<GameObject>();
       if (local_323_UnityEngine_GameObject_previous != local_323_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_323_UnityEngine_GameObject_previous = local_323_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_323_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_335 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_335_inputList.Add(local_323_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_335 = logic_veldaNo_SetActive_Target_335_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_335.Inactive(logic_veldaNo_SetActive_Target_335, logic_veldaNo_SetActive_ApplyToChildren_335);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_335.Out)
       { 
@@ -448,13 +448,13 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_Active_336()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_336_inputList = new List<GameObject>();
       if (local_333_UnityEngine_GameObject_previous != local_333_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_333_UnityEngine_GameObject_previous = local_333_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_333_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_336 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_336_inputList.Add(local_333_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_336 = logic_veldaNo_SetActive_Target_336_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_336.Active(logic_veldaNo_SetActive_Target_336, logic_veldaNo_SetActive_ApplyToChildren_336);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_336.Out)
       { 
@@ -464,13 +464,13 @@ public partial class UI : uScriptLogic
    
    private void Relay_Inactive_336()
    {
-      List<GameObject> tmp0_ = new List<GameObject>();
+      List<GameObject> logic_veldaNo_SetActive_Target_336_inputList = new List<GameObject>();
       if (local_333_UnityEngine_GameObject_previous != local_333_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_333_UnityEngine_GameObject_previous = local_333_UnityEngine_GameObject;
       }
-      tmp0_.Add(local_333_UnityEngine_GameObject);
-      logic_veldaNo_SetActive_Target_336 = tmp0_.ToArray();
+      logic_veldaNo_SetActive_Target_336_inputList.Add(local_333_UnityEngine_GameObject);
+      logic_veldaNo_SetActive_Target_336 = logic_veldaNo_SetActive_Target_336_inputList.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_336.Inactive(logic_veldaNo_SetActive_Target_336, logic_veldaNo_SetActive_ApplyToChildren_336);
       if (logic_veldaNo_SetActive_veldaNo_SetActive_336.Out)
       { 
@@ -623,12 +623,12 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_In_368()
    {
-      List<object> tmp0_ = new List<object>();
-      tmp0_.Add(local_NombreArchivoGuardado_System_String);
-      logic_uScriptAct_Concatenate_A_368 = tmp0_.ToArray();
-      List<object> tmp1_ = new List<object>();
-      tmp1_.Add(local_370_System_String);
-      logic_uScriptAct_Concatenate_B_368 = tmp1_.ToArray();
+      List<object> logic_uScriptAct_Concatenate_A_368_inputList = new List<object>();
+      logic_uScriptAct_Concatenate_A_368_inputList.Add(local_NombreArchivoGuardado_System_String);
+      logic_uScriptAct_Concatenate_A_368 = logic_uScriptAct_Concatenate_A_368_inputList.ToArray();
+      List<object> logic_uScriptAct_Concatenate_B_368_inputList = new List<object>();
+      logic_uScriptAct_Concatenate_B_368_inputList.Add(local_370_System_String);
+      logic_uScriptAct_Concatenate_B_368 = logic_uScriptAct_Concatenate_B_368_inputList.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_368.In(logic_uScriptAct_Concatenate_A_368, logic_uScriptAct_Concatenate_B_368, logic_uScriptAct_Concatenate_Separator_368, out logic_uScriptAct_Concatenate_Result_368);
       local_371_System_String = logic_uScriptAct_Concatenate_Result_368;
       if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_368.Out)
@@ -643,12 +643,12 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_In_373()
    {
-      List<object> tmp0_ = new List<object>();
-      tmp0_.Add(local_NombreArchivoGuardado_System_String);
-      logic_uScriptAct_Concatenate_A_373 = tmp0_.ToArray();
-      List<object> tmp1_ = new List<object>();
-      tmp1_.Add(local_374_System_String);
-      logic_uScriptAct_Concatenate_B_373 = tmp1_.ToArray();
+      List<object> logic_uScriptAct_Concatenate_A_373_inputList = new List<object>();
+      logic_uScriptAct_Concatenate_A_373_inputList.Add(local_NombreArchivoGuardado_System_String);
+      logic_uScriptAct_Concatenate_A_373 = logic_uScriptAct_Concatenate_A_373_inputList.ToArray();
+      List<object> logic_uScriptAct_Concatenate_B_373_inputList = new List<object>();
+      logic_uScriptAct_Concatenate_B_373_inputList.Add(local_374_System_String);
+      logic_uScriptAct_Concatenate_B_373 = logic_uScriptAct_Concatenate_B_373_inputList.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_373.In(logic_uScriptAct_Concatenate_A_373, logic_uScriptAct_Concatenate_B_373, logic_uScriptAct_Concatenate_Separator_373, out logic_uScriptAct_Concatenate_Result_373);
       local_375_System_String = logic_uScriptAct_Concatenate_Result_373;
       if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_373.Out)
@@ -692,12 +692,12 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_In_379()
    {
-      List<object> tmp0_ = new List<object>();
-      tmp0_.Add(NombreArchivoSeleccionado);
-      logic_uScriptAct_Concatenate_A_379 = tmp0_.ToArray();
-      List<object> tmp1_ = new List<object>();
-      tmp1_.Add(local_384_System_String);
-      logic_uScriptAct_Concatenate_B_379 = tmp1_.ToArray();
+      List<object> logic_uScriptAct_Concatenate_A_379_inputList = new List<object>();
+      logic_uScriptAct_Concatenate_A_379_inputList.Add(NombreArchivoSeleccionado);
+      logic_uScriptAct_Concatenate_A_379 = logic_uScriptAct_Concatenate_A_379_inputList.ToArray();
+      List<object> logic_uScriptAct_Concatenate_B_379_inputList = new List<object>();
+      logic_uScriptAct_Concatenate_B_379_inputList.Add(local_384_System_String);
+      logic_uScriptAct_Concatenate_B_379 = logic_uScriptAct_Concatenate_B_379_inputList.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_379.In(logic_uScriptAct_Concatenate_A_379, logic_uScriptAct_Concatenate_B_379, logic_uScriptAct_Concatenate_Separator_379, out logic_uScriptAct_Concatenate_Result_379);
       local_385_System_String = logic_uScriptAct_Concatenate_Result_379;
       if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_379.Out)
@@ -712,12 +712,12 @@ public partial class UI : uScriptLogic
    /// </summary>
    private void Relay_In_383()
    {
-      List<object> tmp0_ = new List<object>();
-      tmp0_.Add(NombreArchivoSeleccionado);
-      logic_uScriptAct_Concatenate_A_383 = tmp0_.ToArray();
-      List<object> tmp1_ = new List<object>();
-      tmp1_.Add(local_380_System_String);
-      logic_uScriptAct_Concatenate_B_383 = tmp1_.ToArray();
+      List<object> logic_uScriptAct_Concatenate_A_383_inputList = new List<object>();
+      logic_uScriptAct_Concatenate_A_383_inputList.Add(NombreArchivoSeleccionado);
+      logic_uScriptAct_Concatenate_A_383 = logic_uScriptAct_Concatenate_A_383_inputList.ToArray();
+      List<object> logic_uScriptAct_Concatenate_B_383_inputList = new List<object>();
+      logic_uScriptAct_Concatenate_B_383_inputList.Add(local_380_System_String);
+      logic_uScriptAct_Concatenate_B_383 = logic_uScriptAct_Concatenate_B_383_inputList.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_383.In(logic_uScriptAct_Concatenate_A_383, logic_uScriptAct_Concatenate_B_383, logic_uScriptAct_Concatenate_Separator_383, out logic_uScriptAct_Concatenate_Result_383);
       local_381_System_String = logic_uScriptAct_Concatenate_Result_383;
       if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_383.Out)
