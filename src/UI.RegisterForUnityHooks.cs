@@ -1,4 +1,3 @@
-//// UI //////////////////////////////////////////////////
 public partial class UI : uScriptLogic
 {
 	private void RegisterForUnityHooks ()
