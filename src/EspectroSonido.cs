@@ -1030,29 +1030,29 @@ public class EspectroSonido : uScriptLogic
     /// <summary>
     /// Group separator the conversion node uses when it parses numbers from text.
     /// </summary>
-    String logic_uScriptAct_ConvertVariable_FloatGroupSeparator_45 = (System.String)",";
+    String logic_uScriptAct_ConvertVariable_FloatGroupSeparator_45 = ",";
     bool logic_uScriptAct_ConvertVariable_Out_45 = true;
     // Outputs
     int logic_uScriptAct_ConvertVariable_IntValue_45 = 0;
-    System.Int64 logic_uScriptAct_ConvertVariable_Int64Value_45 = (System.Int64)0;
+    System.Int64 logic_uScriptAct_ConvertVariable_Int64Value_45 = 0;
     float logic_uScriptAct_ConvertVariable_FloatValue_45 = 0;
-    String logic_uScriptAct_ConvertVariable_StringValue_45 = (System.String)"";
-    bool logic_uScriptAct_ConvertVariable_BooleanValue_45 = (System.Boolean)false;
+    String logic_uScriptAct_ConvertVariable_StringValue_45 = "";
+    bool logic_uScriptAct_ConvertVariable_BooleanValue_45 = false;
     Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_45 = new Vector3( );
     
     
     // Node : Method (AudioListener.GetOutputData)
-    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_50 = (Int32)0;
-    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_50 = (Int32)0;
+    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_50 = 0;
+    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_50 = 0;
     float[] method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_50 = new float[0];
     
     
     // Node : Method (AudioListener.GetOutputData)
-    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_51 = (Int32)0;
+    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_51 = 0;
     /// <summary>
     /// Channel 1 of the listener output feeds the lower row. Channel 0 feeds the upper row.
     /// </summary>
-    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_51 = (Int32)1;
+    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_51 = 1;
     float[] method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_51 = new float[0];
     
     
@@ -1266,17 +1266,17 @@ public class EspectroSonido : uScriptLogic
       
       
     // Node : Method (AudioSource.GetOutputData)
-    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_105 = (Int32)0;
-    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_105 = (Int32)0;
+    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_105 = 0;
+    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_105 = 0;
     float[] method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_105 = new float[0];
       
       
     // Node : Method (AudioSource.GetOutputData)
-    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_110 = (Int32)0;
+    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_numSamples_110 = 0;
     /// <summary>
     /// Channel 1 of the AudioSource output feeds the lower row, matching the listener path.
     /// </summary>
-    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_110 = (Int32)1;
+    Int32 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_channel_110 = 1;
     float[] method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_110 = new float[0];
       
       
@@ -1431,8 +1431,8 @@ public class EspectroSonido : uScriptLogic
     // Node : Compare String
     // Inputs
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_154 = new uScriptCon_CompareString( );
-    System.String logic_uScriptCon_CompareString_A_154 = (System.String)"";
-    System.String logic_uScriptCon_CompareString_B_154 = (System.String)"";
+    System.String logic_uScriptCon_CompareString_A_154 = "";
+    System.String logic_uScriptCon_CompareString_B_154 = "";
     bool logic_uScriptCon_CompareString_Same_154 = true;
     bool logic_uScriptCon_CompareString_Different_154 = true;
       
@@ -1480,8 +1480,8 @@ public class EspectroSonido : uScriptLogic
     // Node : Compare String
     // Inputs
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_167 = new uScriptCon_CompareString( );
-    System.String logic_uScriptCon_CompareString_A_167 = (System.String)"";
-    System.String logic_uScriptCon_CompareString_B_167 = (System.String)"";
+    System.String logic_uScriptCon_CompareString_A_167 = "";
+    System.String logic_uScriptCon_CompareString_B_167 = "";
     bool logic_uScriptCon_CompareString_Same_167 = true;
     bool logic_uScriptCon_CompareString_Different_167 = true;
       
@@ -1506,7 +1506,7 @@ public class EspectroSonido : uScriptLogic
     uScriptAct_AssignMaterial logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_176 = new uScriptAct_AssignMaterial( );
     UnityEngine.GameObject[] logic_uScriptAct_AssignMaterial_Target_176 = new UnityEngine.GameObject[] { };
     Material logic_uScriptAct_AssignMaterial_materialName_176 = default(Material);
-    Int32  logic_uScriptAct_AssignMaterial_MatChannel_176 = (Int32 )0;
+    Int32  logic_uScriptAct_AssignMaterial_MatChannel_176 = 0;
     bool logic_uScriptAct_AssignMaterial_Out_176 = true;
       
       
@@ -1515,7 +1515,7 @@ public class EspectroSonido : uScriptLogic
     uScriptAct_AssignMaterial logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_177 = new uScriptAct_AssignMaterial( );
     UnityEngine.GameObject[] logic_uScriptAct_AssignMaterial_Target_177 = new UnityEngine.GameObject[] { };
     Material logic_uScriptAct_AssignMaterial_materialName_177 = default(Material);
-    Int32  logic_uScriptAct_AssignMaterial_MatChannel_177 = (Int32 )0;
+    Int32  logic_uScriptAct_AssignMaterial_MatChannel_177 = 0;
     bool logic_uScriptAct_AssignMaterial_Out_177 = true;
       
       
@@ -1528,7 +1528,7 @@ public class EspectroSonido : uScriptLogic
     // Outputs
     UnityEngine.Material logic_uScriptAct_GetGameObjectMaterial_targetMaterial_178 = default(UnityEngine.Material);
     UnityEngine.Color logic_uScriptAct_GetGameObjectMaterial_materialColor_178 = new Color( );
-    String logic_uScriptAct_GetGameObjectMaterial_materialName_178 = (System.String)"";
+    String logic_uScriptAct_GetGameObjectMaterial_materialName_178 = "";
 
     #endregion
 

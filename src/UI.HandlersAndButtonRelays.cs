@@ -157,9 +157,8 @@ public partial class UI : uScriptLogic
    private void Relay_In_4()
    {
       logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_4.In(logic_uScriptAct_OnInputEventFilter_KeyCode_4);
-      bool b = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_4.KeyDown;
 
-      if (b)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_4.KeyDown)
       {
          Relay_In_214();
       }
@@ -173,9 +172,8 @@ public partial class UI : uScriptLogic
       // hit sends the event.
       CurrentGO = logic_uScriptAct_RaycastFromCursor_HitObject_6; if (CurrentGO_previous != CurrentGO || !m_RegisteredForEvents) { CurrentGO_previous = CurrentGO; }
 
-      bool b = logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_6.Obstructed;
 
-      if (b)
+      if (logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_6.Obstructed)
       {
          Relay_SendCustomEvent_15();
       }
@@ -211,9 +209,8 @@ public partial class UI : uScriptLogic
 
       // The custom event is sent only when the ray hit something. A miss updates CurrentGO but
       // plays no sound and sends no event.
-      bool b = logic_uScriptAct_RaycastFromScreenPoint_uScriptAct_RaycastFromScreenPoint_14.Obstructed;
 
-      if (b)
+      if (logic_uScriptAct_RaycastFromScreenPoint_uScriptAct_RaycastFromScreenPoint_14.Obstructed)
       {
          Relay_SendCustomEvent_15();
       }
@@ -226,9 +223,8 @@ public partial class UI : uScriptLogic
    {
       logic_uScriptAct_SendCustomEvent_EventName_15 = local_13_System_String;
       logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_15.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_15, logic_uScriptAct_SendCustomEvent_sendGroup_15, logic_uScriptAct_SendCustomEvent_EventSender_15);
-      bool b = logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_15.Out;
 
-      if (b)
+      if (logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_15.Out)
       {
          Relay_Play_16();
       }
@@ -257,9 +253,8 @@ public partial class UI : uScriptLogic
       // holds its initial value.
       logic_uScriptCon_CompareBool_Bool_17 = PC;
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_17.In(logic_uScriptCon_CompareBool_Bool_17);
-      bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_17.True;
 
-      if (b)
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_17.True)
       {
          Relay_In_4();
       }
@@ -274,9 +269,8 @@ public partial class UI : uScriptLogic
       // PC must be assigned before Relay_In_167 runs, so that anything reached from it already
       // knows whether the app is running in the editor.
       PC = logic_uScriptAct_ApplicationInfo_isEditor_19; 
-      bool b = logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_19.Out;
 
-      if (b)
+      if (logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_19.Out)
       {
          Relay_In_167();
       }
@@ -297,9 +291,8 @@ public partial class UI : uScriptLogic
       logic_uScriptCon_CompareString_A_22 = local_25_System_String;
       logic_uScriptCon_CompareString_B_22 = local_26_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_22.In(logic_uScriptCon_CompareString_A_22, logic_uScriptCon_CompareString_B_22);
-      bool b = logic_uScriptCon_CompareString_uScriptCon_CompareString_22.Same;
 
-      if (b)
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_22.Same)
       {
          Relay_In_23();
       }
@@ -315,9 +308,8 @@ public partial class UI : uScriptLogic
       // name options set on this node. A null CurrentGO from a missed raycast does not reach
       // Relay_In_290 unless local_27 is also null.
       logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_23.In(logic_uScriptCon_CompareGameObjects_A_23, logic_uScriptCon_CompareGameObjects_B_23, logic_uScriptCon_CompareGameObjects_CompareByTag_23, logic_uScriptCon_CompareGameObjects_CompareByName_23, logic_uScriptCon_CompareGameObjects_ReportNull_23);
-      bool b = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_23.Same;
 
-      if (b)
+      if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_23.Same)
       {
          Relay_In_290();
       }
@@ -330,9 +322,8 @@ public partial class UI : uScriptLogic
        if (CurrentGO_previous != CurrentGO || !m_RegisteredForEvents) { CurrentGO_previous = CurrentGO; } logic_uScriptCon_CompareGameObjects_A_33 = CurrentGO;
        if (local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || !m_RegisteredForEvents) { local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject; } logic_uScriptCon_CompareGameObjects_B_33 = local_30_UnityEngine_GameObject;
       logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_33.In(logic_uScriptCon_CompareGameObjects_A_33, logic_uScriptCon_CompareGameObjects_B_33, logic_uScriptCon_CompareGameObjects_CompareByTag_33, logic_uScriptCon_CompareGameObjects_CompareByName_33, logic_uScriptCon_CompareGameObjects_ReportNull_33);
-      bool b = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_33.Same;
 
-      if (b)
+      if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_33.Same)
       {
          Relay_In_425();
       }
@@ -346,9 +337,8 @@ public partial class UI : uScriptLogic
       logic_uScriptCon_CompareString_A_34 = local_32_System_String;
       logic_uScriptCon_CompareString_B_34 = local_29_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_34.In(logic_uScriptCon_CompareString_A_34, logic_uScriptCon_CompareString_B_34);
-      bool b = logic_uScriptCon_CompareString_uScriptCon_CompareString_34.Same;
 
-      if (b)
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_34.Same)
       {
          Relay_In_33();
       }
@@ -366,9 +356,8 @@ public partial class UI : uScriptLogic
       local_uScriptAct_PlayAudioSource_target_40.Add(local_39_UnityEngine_GameObject);
       logic_uScriptAct_PlayAudioSource_target_40 = local_uScriptAct_PlayAudioSource_target_40.ToArray();
       logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_40.Play(logic_uScriptAct_PlayAudioSource_target_40, logic_uScriptAct_PlayAudioSource_audioClip_40);
-      bool b = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_40.Out;
 
-      if (b)
+      if (logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_40.Out)
       {
          Relay_SendCustomEvent_391();
       }
@@ -384,9 +373,8 @@ public partial class UI : uScriptLogic
       local_uScriptAct_PlayAudioSource_target_40.Add(local_39_UnityEngine_GameObject);
       logic_uScriptAct_PlayAudioSource_target_40 = local_uScriptAct_PlayAudioSource_target_40.ToArray();
       logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_40.Stop(logic_uScriptAct_PlayAudioSource_target_40, logic_uScriptAct_PlayAudioSource_audioClip_40);
-      bool b = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_40.Out;
 
-      if (b)
+      if (logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_40.Out)
       {
          Relay_SendCustomEvent_391();
       }
@@ -414,17 +402,17 @@ public partial class UI : uScriptLogic
    // local_ArchivoActual is taken from the iterator output even when iteration is finished, so it
    // may hold the last or a default value after Done.
    local_ArchivoActual_System_String = logic_uScriptAct_ForEachListString_Value_44;
-   bool b = logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_44.Done;
-   bool c = logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_44.Iteration;
+   bool test_0 = logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_44.Done;
+   bool test_1 = logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_44.Iteration;
 
    // Done and Iteration are checked separately, with Done first. If both are set on the same call,
    // Relay_In_200 runs before Relay_In_89. An empty list reaches neither branch unless the node
    // reports Done itself.
-   if (b)
+   if (test_0)
    {
       Relay_In_200();
    }
-   if (c)
+   if (test_1)
    {
       Relay_In_89();
    }}
@@ -438,14 +426,14 @@ public partial class UI : uScriptLogic
    logic_uScriptAct_ForEachListString_List_44 = local_uScriptAct_ForEachListString_List_44.ToArray();
    logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_44.In(logic_uScriptAct_ForEachListString_List_44, out logic_uScriptAct_ForEachListString_Value_44, out logic_uScriptAct_ForEachListString_currentIndex_44 );
    local_ArchivoActual_System_String = logic_uScriptAct_ForEachListString_Value_44;
-   bool b = logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_44.Done;
-   bool c = logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_44.Iteration;
+   bool test_0 = logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_44.Done;
+   bool test_1 = logic_uScriptAct_ForEachListString_uScriptAct_ForEachListString_44.Iteration;
 
-   if (b)
+   if (test_0)
    {
       Relay_In_200();
    }
-   if (c)
+   if (test_1)
    {
       Relay_In_89();
    }}
@@ -470,11 +458,10 @@ public partial class UI : uScriptLogic
       local_veldaNo_SetActive_Target_46.Add(local_342_UnityEngine_GameObject);
       logic_veldaNo_SetActive_Target_46 = local_veldaNo_SetActive_Target_46.ToArray();
       logic_veldaNo_SetActive_veldaNo_SetActive_46.Active(logic_veldaNo_SetActive_Target_46, logic_veldaNo_SetActive_ApplyToChildren_46);
-      bool b = logic_veldaNo_SetActive_veldaNo_SetActive_46.Out;
 
       // Picking the first microphone after the panels change means Device is set before any
       // recording starts from this path.
-      if (b)
+      if (logic_veldaNo_SetActive_veldaNo_SetActive_46.Out)
       {
          Relay_First_2();
       }

@@ -79,7 +79,7 @@ public partial class UI : uScriptLogic
         // neither language branch has filled local_ListaPsicofonias yet, it is still null and the
         // List constructor throws ArgumentNullException, so the delay must not fire before
         // Relay_In_416 or Relay_In_421 has run.
-        this.logic_uScriptAct_AccessListGameObject_GameObjectList_395 = new List< UnityEngine.GameObject >((UnityEngine.GameObject[])this.local_ListaPsicofonias_UnityEngine_GameObjectArray).ToArray();
+        this.logic_uScriptAct_AccessListGameObject_GameObjectList_395 = new List< UnityEngine.GameObject >(this.local_ListaPsicofonias_UnityEngine_GameObjectArray).ToArray();
         // IndexPsicofonia comes from the saved preference read in Relay_In_387. It is read again
         // on each access, so a later change to the preference takes effect the next time the delay
         // finishes.
@@ -104,7 +104,7 @@ public partial class UI : uScriptLogic
     {
         // This has the same null precondition and copy-per-call as Relay_First_395. Only the
         // access mode differs.
-        this.logic_uScriptAct_AccessListGameObject_GameObjectList_395 = new List< UnityEngine.GameObject >((UnityEngine.GameObject[])this.local_ListaPsicofonias_UnityEngine_GameObjectArray).ToArray();
+        this.logic_uScriptAct_AccessListGameObject_GameObjectList_395 = new List< UnityEngine.GameObject >(this.local_ListaPsicofonias_UnityEngine_GameObjectArray).ToArray();
         this.logic_uScriptAct_AccessListGameObject_Index_395 = this.IndexPsicofonia;
         this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Last(this.logic_uScriptAct_AccessListGameObject_GameObjectList_395, this.logic_uScriptAct_AccessListGameObject_Index_395, out this.logic_uScriptAct_AccessListGameObject_GameObj_395);
         this.local_397_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_395;
@@ -122,7 +122,7 @@ public partial class UI : uScriptLogic
     {
         // This has the same null precondition as Relay_First_395. The index is passed but the node
         // decides whether Random uses it.
-        this.logic_uScriptAct_AccessListGameObject_GameObjectList_395 = new List< UnityEngine.GameObject >((UnityEngine.GameObject[])this.local_ListaPsicofonias_UnityEngine_GameObjectArray).ToArray();
+        this.logic_uScriptAct_AccessListGameObject_GameObjectList_395 = new List< UnityEngine.GameObject >(this.local_ListaPsicofonias_UnityEngine_GameObjectArray).ToArray();
         this.logic_uScriptAct_AccessListGameObject_Index_395 = this.IndexPsicofonia;
         this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.Random(this.logic_uScriptAct_AccessListGameObject_GameObjectList_395, this.logic_uScriptAct_AccessListGameObject_Index_395, out this.logic_uScriptAct_AccessListGameObject_GameObj_395);
         this.local_397_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_395;
@@ -140,7 +140,7 @@ public partial class UI : uScriptLogic
     {
         // This is the path the delay actually drives: the recording at the saved index is played
         // once the wait is over.
-        this.logic_uScriptAct_AccessListGameObject_GameObjectList_395 = new List< UnityEngine.GameObject >((UnityEngine.GameObject[])this.local_ListaPsicofonias_UnityEngine_GameObjectArray).ToArray();
+        this.logic_uScriptAct_AccessListGameObject_GameObjectList_395 = new List< UnityEngine.GameObject >(this.local_ListaPsicofonias_UnityEngine_GameObjectArray).ToArray();
         this.logic_uScriptAct_AccessListGameObject_Index_395 = this.IndexPsicofonia;
         this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_395.AtIndex(this.logic_uScriptAct_AccessListGameObject_GameObjectList_395, this.logic_uScriptAct_AccessListGameObject_Index_395, out this.logic_uScriptAct_AccessListGameObject_GameObj_395);
         this.local_397_UnityEngine_GameObject = this.logic_uScriptAct_AccessListGameObject_GameObj_395;
@@ -333,8 +333,8 @@ public partial class UI : uScriptLogic
         // Each side is boxed into a one-element object array because Concatenate works on arrays.
         // The result is the saved-file name followed by local_434, joined with the node's
         // separator.
-        this.logic_uScriptAct_Concatenate_A_432 = new List< System.Object >(){(System.String) this.local_NombreArchivoGuardado_System_String}.ToArray();
-        this.logic_uScriptAct_Concatenate_B_432 = new List< System.Object >(){(System.String) this.local_434_System_String}.ToArray();
+        this.logic_uScriptAct_Concatenate_A_432 = new List< System.Object >(){this.local_NombreArchivoGuardado_System_String}.ToArray();
+        this.logic_uScriptAct_Concatenate_B_432 = new List< System.Object >(){this.local_434_System_String}.ToArray();
         this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_432.In(this.logic_uScriptAct_Concatenate_A_432, this.logic_uScriptAct_Concatenate_B_432, this.logic_uScriptAct_Concatenate_Separator_432, out this.logic_uScriptAct_Concatenate_Result_432);
         // The combined string is used as the search pattern for GetFiles, so wildcards in either
         // part take effect there.
@@ -358,7 +358,7 @@ public partial class UI : uScriptLogic
 
     private void Relay_First_439()
     {
-        this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >((System.String[])this.local_438_System_StringArray).ToArray();
+        this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >(this.local_438_System_StringArray).ToArray();
         // Only the first match is used. When several files share the pattern, their order is
         // whatever the file system returns.
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.First(this.logic_uScriptAct_AccessListString_StringList_439, this.logic_uScriptAct_AccessListString_Index_439, out this.logic_uScriptAct_AccessListString_Value_439);
@@ -371,7 +371,7 @@ public partial class UI : uScriptLogic
 
     private void Relay_Last_439()
     {
-        this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >((System.String[])this.local_438_System_StringArray).ToArray();
+        this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >(this.local_438_System_StringArray).ToArray();
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Last(this.logic_uScriptAct_AccessListString_StringList_439, this.logic_uScriptAct_AccessListString_Index_439, out this.logic_uScriptAct_AccessListString_Value_439);
         this.local_436_System_String = this.logic_uScriptAct_AccessListString_Value_439;
         if( this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out)
@@ -382,7 +382,7 @@ public partial class UI : uScriptLogic
 
     private void Relay_Random_439()
     {
-        this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >((System.String[])this.local_438_System_StringArray).ToArray();
+        this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >(this.local_438_System_StringArray).ToArray();
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Random(this.logic_uScriptAct_AccessListString_StringList_439, this.logic_uScriptAct_AccessListString_Index_439, out this.logic_uScriptAct_AccessListString_Value_439);
         this.local_436_System_String = this.logic_uScriptAct_AccessListString_Value_439;
         if( this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out)
@@ -393,7 +393,7 @@ public partial class UI : uScriptLogic
 
     private void Relay_AtIndex_439()
     {
-        this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >((System.String[])this.local_438_System_StringArray).ToArray();
+        this.logic_uScriptAct_AccessListString_StringList_439 = new List< System.String >(this.local_438_System_StringArray).ToArray();
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.AtIndex(this.logic_uScriptAct_AccessListString_StringList_439, this.logic_uScriptAct_AccessListString_Index_439, out this.logic_uScriptAct_AccessListString_Value_439);
         this.local_436_System_String = this.logic_uScriptAct_AccessListString_Value_439;
         if( this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_439.Out)
