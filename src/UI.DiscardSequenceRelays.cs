@@ -411,8 +411,7 @@ public partial class UI : uScriptLogic {
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_300.True(out logic_uScriptAct_SetBool_Target_300);
 		this.Analizando = logic_uScriptAct_SetBool_Target_300;
-		// True and False both advance only on the SetFalse output. Whether the follow-on event
-		// fires therefore depends on that output, not on which value was written.
+		// Both setters test SetFalse, so only the False path sends the follow-on event.
 		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_300.SetFalse)
 		{
 			Relay_SendCustomEvent_459();

@@ -224,11 +224,6 @@ public partial class UI : uScriptLogic
    uScriptAct_ApplicationInfo logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_19 = new uScriptAct_ApplicationInfo( );
    bool logic_uScriptAct_ApplicationInfo_Out_19 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_22 = new uScriptCon_CompareString( );
-   /// <summary>
-   /// This is the scheme prefix put in front of the normalised persistent-data path to build the
-   /// address passed to the web audio loader. The path that follows it must already use "/"
-   /// separators.
-   /// </summary>
    System.String logic_uScriptCon_CompareString_A_22 = string.Empty;
    System.String logic_uScriptCon_CompareString_B_22 = string.Empty;
    bool logic_uScriptCon_CompareString_Same_22 = true;
@@ -544,7 +539,7 @@ public partial class UI : uScriptLogic
    System.Single logic_uScriptAct_InterpolateColorLinearSmooth_time_243 = (float)0.5;
    uScript_Lerper.LoopType logic_uScriptAct_InterpolateColorLinearSmooth_loopType_243 = uScript_Lerper.LoopType.PingPong;
    /// <summary>
-   /// A loop count of -1 is paired with loop type 2 for the colour pulse. Both values are passed to
+   /// A loop count of -1 is paired with PingPong for the colour pulse. Both values are passed to
    /// the lerper unchanged.
    /// </summary>
    System.Int32 logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_243 = -1;
@@ -626,10 +621,6 @@ public partial class UI : uScriptLogic
    bool logic_uScriptAct_Delay_AfterDelay_270 = true;
    bool logic_uScriptAct_Delay_Stopped_270 = true;
    veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_272 = new veldaNo_SetActive( );
-   /// <summary>
-   /// This is a file-system wildcard for directory listing. It returns every entry ending in ".wav"
-   /// in the searched folder, and an empty array when there are none.
-   /// </summary>
    UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_272 = new UnityEngine.GameObject[] {};
    System.Boolean logic_veldaNo_SetActive_ApplyToChildren_272 = true;
    bool logic_veldaNo_SetActive_Out_272 = true;
@@ -926,7 +917,7 @@ public partial class UI : uScriptLogic
    uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_447 = new uScriptAct_SendCustomEvent( );
    System.String logic_uScriptAct_SendCustomEvent_EventName_447 = string.Empty;
    /// <summary>
-   /// The send group is set from the enum value 2. It decides which listeners receive the
+   /// The send group is SendGroup.All. It decides which listeners receive the
    /// broadcast, and the same value is used for every broadcast event.
    /// </summary>
    uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_447 = uScriptCustomEvent.SendGroup.All;

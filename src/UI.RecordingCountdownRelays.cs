@@ -27,8 +27,8 @@ public partial class UI : uScriptLogic
 	}
 
 	/// <summary>
-	/// Both setters route on SetTrue, so True and False lead into the same timed step. Only the
-	/// value stored in Recording differs.
+	/// Both setters test SetTrue, so only the True path leads into the timed step. The False path
+	/// only stores Recording.
 	/// </summary>
 	private void Relay_True_129()
 	{
@@ -140,8 +140,8 @@ public partial class UI : uScriptLogic
 	}
 
 	/// <summary>
-	/// Both setters route on SetFalse into the same final text refresh. Recording is written before
-	/// that refresh, so later checks already see the new state.
+	/// Both setters test SetFalse, so only the False path reaches the final text refresh.
+	/// Recording is written before that refresh, so later checks already see the new state.
 	/// </summary>
 	private void Relay_True_133()
 	{

@@ -5,7 +5,7 @@ public partial class UI : uScriptLogic
 {
    /// <summary>
    /// Hides the object in local_340 and, once the node reports Out, starts delay 329. That delay
-   /// then hides the object in local_327, the next step of the panel sequence.
+   /// then hides the object in local_341, the next step of the panel sequence.
    /// </summary>
    private void Relay_Inactive_320()
    {

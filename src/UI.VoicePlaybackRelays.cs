@@ -494,8 +494,6 @@ public partial class UI : uScriptLogic
     private void Relay_SendCustomEvent_459()
     {
         this.logic_uScriptAct_SendCustomEvent_EventName_459 = this.local_460_System_String;
-        // A custom event is handled only when its name equals local_457, and only then is the
-        // object check made.
         this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_459.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_459, this.logic_uScriptAct_SendCustomEvent_sendGroup_459, this.logic_uScriptAct_SendCustomEvent_EventSender_459);
     }
 
