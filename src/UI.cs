@@ -214,10 +214,10 @@ public partial class UI : uScriptLogic
     
     
     /// <summary>
-    /// Convert.ToInt32("0") yields 0, so the list is read from its first element. An empty list has
+    /// Index 0: the list is read from its first element. An empty list has
     /// no element 0.
     /// </summary>
-    private int logic_uScriptAct_AccessListString_Index_2 = System.Convert.ToInt32( "0" );
+    private int logic_uScriptAct_AccessListString_Index_2 = 0;
     private string logic_uScriptAct_AccessListString_Value_2 = default(System.String);
     /// <summary>
     /// Camera.main is read once, when this instance is constructed. A camera tagged MainCamera
@@ -294,7 +294,7 @@ public partial class UI : uScriptLogic
     private bool logic_uScriptCon_CompareGameObjects_CompareByName_33 = true;
     private AudioClip logic_uScriptAct_PlayAudioSource_audioClip_40 = default;
     private string logic_uScriptAct_ForEachListString_Value_44 = default(System.String);
-    private int logic_uScriptAct_ForEachListString_currentIndex_44 = System.Convert.ToInt32( "0" );
+    private int logic_uScriptAct_ForEachListString_currentIndex_44 = 0;
     private Vector3 logic_uScriptAct_AddVector3_Result_64 = new Vector3( 0, 0, 0 );
     private Vector3 logic_uScriptAct_AddVector3_Result_65 = new Vector3( 0, 0, 0 );
     private string logic_uScriptAct_GetSystemDate_FullDate_68 = default(System.String);
@@ -314,7 +314,7 @@ public partial class UI : uScriptLogic
     private GameObject logic_uScriptAct_GetTransform_Target_88 = null;
     private Transform logic_uScriptAct_GetTransform_targetTransform_88 = default(Transform);
     private GameObject logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_89 = null;
-    private int logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_89 = System.Convert.ToInt32( "0" );
+    private int logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_89 = 0;
     private GameObject logic_uScriptAct_GetAllChildren_Target_93 = default(GameObject);
     /// <summary>
     /// Recursive is true, so grandchildren are collected too, not only direct children. Count and
@@ -553,7 +553,7 @@ public partial class UI : uScriptLogic
     /// <summary>
     /// The index starts at 0. Reading index 0 from an empty list has no element to return.
     /// </summary>
-    private int logic_uScriptAct_AccessListGameObject_Index_395 = System.Convert.ToInt32( "0" );
+    private int logic_uScriptAct_AccessListGameObject_Index_395 = 0;
     private GameObject logic_uScriptAct_AccessListGameObject_GameObj_395 = default(GameObject);
     private AudioClip logic_uScriptAct_PlayAudioSource_audioClip_399 = default;
     private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_401 = uScriptCustomEvent.SendGroup.All;
@@ -580,7 +580,7 @@ public partial class UI : uScriptLogic
     private int logic_uScriptAct_GetAllChildren_ChildrenCount_421 = 0;
     private bool logic_uScriptCon_CompareBool_Bool_425 = false;
     private string logic_uScriptAct_Concatenate_Result_432 = "Replicando mensaje 1/";
-    private int logic_uScriptAct_AccessListString_Index_439 = System.Convert.ToInt32( "0" );
+    private int logic_uScriptAct_AccessListString_Index_439 = 0;
     private string logic_uScriptAct_AccessListString_Value_439 = default(System.String);
     private uScriptAct_TrimString.TrimType logic_uScriptAct_TrimString_trimType_442 = uScriptAct_TrimString.TrimType.End;
     private string logic_uScriptAct_TrimString_Result_442 = default(System.String);
